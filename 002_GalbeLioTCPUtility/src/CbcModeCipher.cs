@@ -123,7 +123,7 @@ namespace GalbeLio.TCPUtility
                     for (n = 0; n < 16 && n < len; ++n)
                     {
 
-                        byte c = (byte)tempBlock[n];
+                        byte c = inbytes[inPos + n];
                         if (firstTime)
                         {
                             outbytes[inPos + n] = (byte)(tempBlock[n] ^ ivec[n]);

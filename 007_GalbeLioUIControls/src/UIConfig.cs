@@ -1193,6 +1193,13 @@ namespace GalbeLio.UIControls
         /// This is the family name requested, not necessarily the one the system substituted.
         /// </summary>
         public string FontFamily { get { return fontFamily; } }
+
+        /// <summary>
+        /// The control set and theme the program selected. Pribeza is the only one and the
+        /// constructor always builds it, so these only record the choice.
+        /// </summary>
+        public static LocalUIConfiguration BasicSet { get; set; } = LocalUIConfiguration.UISetPribeza;
+        public static LocalUIConfiguration Theme { get; set; } = LocalUIConfiguration.UITPribeza;
         #region New Interface Stuff 8/1/2017
 
 

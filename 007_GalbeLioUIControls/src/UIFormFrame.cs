@@ -107,7 +107,7 @@ namespace GalbeLio.UIControls
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (EscapeKeyEnabled && msg.Msg == 0x0100 || msg.Msg == 0x0104)//Key down or Syskey down
+            if (EscapeKeyEnabled && (msg.Msg == 0x0100 || msg.Msg == 0x0104))//Key down or Syskey down
             {
                 switch (keyData)
                 {

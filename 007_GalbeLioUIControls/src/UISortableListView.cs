@@ -132,7 +132,7 @@ namespace GalbeLio.UIControls
                             strb.Append("\t");
                             cols++;
                             // A maxCols of 0 means no cap, so the first pass copies every subitem.
-                            if (maxCols > 0 && cols > maxCols)
+                            if (maxCols > 0 && cols >= maxCols)
                             {
                                 break;
                             }

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using GalbeLio.ClientEventLog;
-using GalbeLio.StringManager;
 using GalbeLio.UIControls;
 
 namespace GalbeLio.USBTransferUtility {

@@ -65,7 +65,7 @@ namespace GalbeLio.USBTransferUtility
         
         private void ClearStatusBarMessage()
         {
-            DisplayText("", LogEntryType.Information);
+            DisplayText("", LogEntryType.Info);
         }
         private void DisplayTaggedMessageInStatusBar(LogEntryType type, LogCategory category, string tag)
         {
@@ -116,14 +116,14 @@ namespace GalbeLio.USBTransferUtility
         }
 
         /// <summary>
-        /// Ready messages only change the status bar and are never logged; every other type is also
+        /// InfoNoLog messages only change the status bar and are never logged; every other type is also
         /// logged.
         /// </summary>
         private void DisplayMessageInStatusBar(bool storeInDiskLog, LogEntryType type, LogCategory category, string module,
             string location, string message, string details, Exception exception)
         {
             this.DisplayText(message, type);
-            if (type != LogEntryType.Ready)
+            if (type != LogEntryType.InfoNoLog)
             {
                 // storeInDiskLog decides only whether the disk log and AddLog receive the entry,
                 // not whether it is displayed.
@@ -257,17 +257,17 @@ namespace GalbeLio.USBTransferUtility
             // Debug messages skip the disk log and AddLog, so they can appear only in the
             // in-memory list.
             AddMessageToLogFile(false, false,
-            LogEntryType.Debug, LogCategory.Exception,
+            LogEntryType.Trace, LogCategory.Exception,
             module, location, message, String.Empty, null);
         }
         void ILogger.AddDebugMessage(string module, string message) {
             AddMessageToLogFile(false, false,
-                LogEntryType.Debug, LogCategory.Exception, 
+                LogEntryType.Trace, LogCategory.Exception, 
                 module, String.Empty, message, String.Empty, null);
         }
         void ILogger.AddDebugMessage(string message) {
             AddMessageToLogFile(false, false,
-                LogEntryType.Debug, LogCategory.Exception,
+                LogEntryType.Trace, LogCategory.Exception,
                 String.Empty, String.Empty, message, String.Empty, null);
         }
 

@@ -1,13 +1,12 @@
 using GalbeLio.ClientEventLog;
 using GalbeLio.TCPUtility;
 using GalbeLio.UIControls;
-using StringManager;
 using System;
 using System.ComponentModel;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using SyncFiles;
+using static GalbeLio.USBTransferUtility.SyncFiles;
 
 namespace GalbeLio.USBTransferUtility
 {
@@ -20,7 +19,7 @@ namespace GalbeLio.USBTransferUtility
         private GalbeLio.ClientEventLog.ILogger _logger = null;
         public Logger EventLogger { get; set; }
 
-        private StringManager.StringManager _stringMgr = null;       // Handles language strings and translations
+        private StringManager _stringMgr = null;       // Handles language strings and translations
         private UITextStrings _setText = null;            // UI strings
         private string _programNameAndVersion = null;
         public string ProgramNameAndVersion { get { return _programNameAndVersion; } }
@@ -104,7 +103,7 @@ namespace GalbeLio.USBTransferUtility
             {
                 string startupPath = Application.StartupPath;
 
-                _stringMgr = new StringManager.StringManager(startupPath, "en");
+                _stringMgr = new StringManager(startupPath, "en");
                 _setText = new UITextStrings(_stringMgr);
                 var version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
                 version = version.Substring(0, version.LastIndexOf('.'));
@@ -143,7 +142,7 @@ namespace GalbeLio.USBTransferUtility
                 // in the status label, not in a dialog.
                 _initialized = true;
                 ApplyConfiguration();
-                _logger.DisplayTaggedMessage(LogEntryType.Success, LogCategory.ApplicationStatus, "ApplicationTitle", null, null, null);
+                _logger.DisplayTaggedMessage(LogEntryType.Info, LogCategory.ApplicationStatus, "ApplicationTitle", null, null, null);
                 _logger.ClearMessage();
                 statusLbl.Text = "";
                 syncProgressLabel.Text = "";
@@ -303,7 +302,7 @@ namespace GalbeLio.USBTransferUtility
 
                 // The button is disabled only after a successful send. On failure it stays enabled
                 // so the user can retry.
-                if(SyncFiles.SyncFiles.Send(_currentDrive, cmo.EncryptionPassword, cmo.HostAddr, cmo.PortNumber, deleteAfterXmit, this, this,
+                if(SyncFiles.Send(_currentDrive, cmo.EncryptionPassword, cmo.HostAddr, cmo.PortNumber, deleteAfterXmit, this, this,
                     _logger, GetStringInterface))
                 {
                     syncBtn.Enabled = false;

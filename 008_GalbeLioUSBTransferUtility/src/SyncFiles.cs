@@ -132,11 +132,11 @@ namespace GalbeLio.USBTransferUtility
 							else
 								sendError = GalbeLio.TCPUtility.SendErrors.FileNotFound;
 
-							if (sendError == GalbeLio.TCPUtility.SendErrors.None)
+							if (sendError == GalbeLio.TCPUtility.SendErrors.NoError)
 							{
 								sent++;
 								logger.AddTaggedMessageToLog(
-								LogEntryType.Diagnostic,
+								LogEntryType.Trace,
 								LogCategory.Warning,
 								"",
 								"",
@@ -150,14 +150,14 @@ namespace GalbeLio.USBTransferUtility
 								string errMsg = "CommProtocolError";
 								if (sendError == GalbeLio.TCPUtility.SendErrors.FileNotFound)
 									errMsg = "FileNotFound";
-								else if (sendError == GalbeLio.TCPUtility.SendErrors.EncryptionKeysMismatched)
+								else if (sendError == GalbeLio.TCPUtility.SendErrors.MismatchedEncryptionKeys)
 									errMsg = "MismatchedEncryptionKeys";
-								else if (sendError == GalbeLio.TCPUtility.SendErrors.Rejected)
+								else if (sendError == GalbeLio.TCPUtility.SendErrors.R3_DataRejected)
 									errMsg = "DataRejectedByServer";
 								logger.DisplayTaggedErrorMessage(LogCategory.Warning, "", "", errMsg, String.Format(" {0}", ((int)sendError).ToString()), file.FileName, null);
 								// Rejected or missing files are skipped and the loop goes on,
 								// while protocol or key errors end the whole session.
-								if ((sendError != GalbeLio.TCPUtility.SendErrors.Rejected) &&
+								if ((sendError != GalbeLio.TCPUtility.SendErrors.R3_DataRejected) &&
 									(sendError != GalbeLio.TCPUtility.SendErrors.FileNotFound))
 									break;
 							}

@@ -44,6 +44,11 @@ namespace GalbeLio.ClientEventLog {
         Logging,
         Transmission,
         DirectoryScan,
+        Error,
+        Exception,
+        ApplicationStatus,
+        ExternalStorageDevice,
+        Warning,
     }
     #endregion event log enumerated types
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Globalization;
 using System.Text;
-using InformedProviderShared.UtilityClasses;
 using System.Xml;
 
 namespace GalbeLio.ClientEventLog
@@ -849,7 +848,6 @@ namespace GalbeLio.ClientEventLog
         }
     }
 
-    public delegate void LogWriteExceptionHandlerDelegate(Exception ex, string logPath);
 
     /// <summary>
     /// An entry still in memory, holding the live exception rather than strings read from a file.
