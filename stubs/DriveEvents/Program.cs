@@ -51,7 +51,7 @@ namespace DriveEvents
             }
         }
 
-        [DllImport("libc", SetLastError = true)]
+        [DllImport("libc")]
         static extern int symlink(string target, string link);
 
         static void LinkForXmlLoads(string root)

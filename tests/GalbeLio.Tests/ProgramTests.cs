@@ -133,7 +133,7 @@ namespace GalbeLio.Tests
             Assert.Equal("", Find<Label>("syncProgressLabel").Text);
         }
 
-        string Sync(TransferHost host)
+        string Sync()
         {
             DriveMessages.Send(Form, true, 'E');
             Find<Button>("syncBtn").PerformClick();
@@ -159,7 +159,7 @@ namespace GalbeLio.Tests
                     settings.EncryptionPassword = "pw";
                     StartTests.Find<Button>(settings, "OKBtn").PerformClick();
                 });
-                Assert.Equal("Sync complete. Sent 2 of 2.", Sync(host));
+                Assert.Equal("Sync complete. Sent 2 of 2.", Sync());
             }
             Assert.Equal("<ECG><Patient>Jones</Patient></ECG>|<ECG><Patient>Smith</Patient></ECG>", Received("_record.xml"));
             Assert.Equal("<Order>Jones</Order>|<Order>Smith</Order>", Received("_order.xml"));
@@ -178,7 +178,7 @@ namespace GalbeLio.Tests
             {
                 new Configuration { HostAddr = "127.0.0.1", PortNumber = host.Port, EncryptionPassword = "wrong" }.SaveToXml();
                 Start();
-                Assert.Equal("Sync incomplete. Sent 0 of 2.", Sync(host));
+                Assert.Equal("Sync incomplete. Sent 0 of 2.", Sync());
             }
             Assert.StartsWith("E403 The encryption password does not match", Find<Label>("statusLbl").Text);
             Assert.Empty(Directory.GetFiles(Path.Combine(Work, "host")));
@@ -193,7 +193,7 @@ namespace GalbeLio.Tests
             {
                 new Configuration { HostAddr = "127.0.0.1", PortNumber = host.Port, EncryptionPassword = "pw" }.SaveToXml();
                 Start();
-                Assert.Equal("Sync incomplete. Sent 1 of 2.", Sync(host));
+                Assert.Equal("Sync incomplete. Sent 1 of 2.", Sync());
             }
             Assert.Equal("<ECG><Patient>Jones</Patient></ECG>", Received("_record.xml"));
             Assert.Contains("<Transmitted>0</Transmitted>", File.ReadAllText(Path.Combine(Records, "R^ECG0001.dat")));
