@@ -3,7 +3,6 @@ using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Text;
-using MWLAccess;
 using System.Diagnostics;
 using System.IO;
 
@@ -200,7 +199,7 @@ namespace NORVEZA
             catch(ConfigurationErrorsException ex)
             {
                 // log error
-                LogExceptionMessage("Database.Password", ex);
+                LogExceptionMessage("Database.Database", ex);
                 this.DBStatus = 1;
                 return;
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Text;
-using MWLAccess;
 using System.Diagnostics;
 using System.IO;
 

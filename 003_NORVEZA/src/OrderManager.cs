@@ -379,7 +379,7 @@ namespace NORVEZA
             }
             catch (Exception exception)
             {
-                string message = String.Format("Method=[SelectOrderByRequest], Msg=[{0}], Source=[{1}], Trace=[{2}]", exception.Message, exception.Source, exception.StackTrace);
+                string message = String.Format("Method=[SelectOrderByDOB], Msg=[{0}], Source=[{1}], Trace=[{2}]", exception.Message, exception.Source, exception.StackTrace);
                 dbManager.LogMessage(message);
                 return null;
             }
@@ -643,9 +643,9 @@ namespace NORVEZA
                 AddSearchParameter(parameters, "@PatientEIN", searchRequest.PatientEIN);
             }
 
-			// StatusUnknown means no status filter. Any other value is compared as its enum name
+			// Any means no status filter. Any other value is compared as its enum name
 			// text, so the stored OrderStatus strings must match those names.
-			if (searchRequest.OrderStatus != OrderStatus.StatusUnknown)
+			if (searchRequest.OrderStatus != OrderStatusTypes.Any)
 			{
 				builder.Append(" AND OrderStatus   = @OrderStatus ");
 				AddSearchParameter(parameters, "@OrderStatus", searchRequest.OrderStatus.ToString());
@@ -674,10 +674,13 @@ namespace NORVEZA
             String sEarliestScheduledTime = searchRequest.EarliestScheduledTime.ToString(FORMAT_DATETIME);
 
             builder.AppendFormat(" AND  ScheduledTime >= Convert(varchar,'{0}',120) AND ScheduledTime <=  Convert(varchar,'{1}',120)", sEarliestScheduledTime, sLatestScheduledTime);
-            // Modality is always filtered, so a request must carry the modality it wants. It is
-            // compared as the enum name text.
-            builder.Append(" AND  Modality = @Modality");
-            AddSearchParameter(parameters, "@Modality", searchRequest.Modality.ToString());
+            // Modality is filtered when the request names one; ANY leaves it out. It is compared
+            // as the enum name text.
+            if (searchRequest.Modality != TestModalityTypes.ANY)
+            {
+                builder.Append(" AND  Modality = @Modality");
+                AddSearchParameter(parameters, "@Modality", searchRequest.Modality.ToString());
+            }
 
             return builder.ToString();
 		}

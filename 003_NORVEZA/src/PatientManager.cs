@@ -366,7 +366,7 @@ namespace NORVEZA
                         searchResult.InComplete = true;
 
                     // NOTE: The reader does not have a count property but completed when no more records are read
-                    while ((reader.Read()) && (patientCount < MaxRecords - 1))
+                    while ((reader.Read()) && (patientCount < MaxRecords))
                     {
                         // Each row is mapped separately. One bad row throws, and the whole search
                         // then returns null instead of a partial list.

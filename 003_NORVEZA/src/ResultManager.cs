@@ -172,9 +172,7 @@ namespace NORVEZA
                 }
                 catch (Exception ex)
                 {
-                    // Failures are logged under the order-number procedure's name, not under this
-                    // method's.
-                    dbManager.LogExceptionMessage(SQL_DeleteResultByOrderNumber, ex);
+                    dbManager.LogExceptionMessage(SQL_DeleteResultByRequest, ex);
                     return (-1);
                 }
             }
@@ -341,9 +339,8 @@ namespace NORVEZA
             }
             catch (Exception ex)
             {
-                // Unlike the other methods, this one formats its own log message, and the message
-                // names SelectFirstOrder.
-                logMsg = string.Format("Method=[SelectFirstOrder], Msg=[{0}], Source=[{1}], Trace=[{2}]", ex.Message, ex.Source, ex.StackTrace);
+                // Unlike the other methods, this one formats its own log message.
+                logMsg = string.Format("Method=[SelectFirstResult], Msg=[{0}], Source=[{1}], Trace=[{2}]", ex.Message, ex.Source, ex.StackTrace);
                 dbManager.LogMessage(logMsg);            
                 return null;
             }
@@ -855,9 +852,9 @@ namespace NORVEZA
                       buffer.Append(" AND PatientEIN   = @PatientEIN ");
                 }
             }
-            if ((searchRequest.OrderStatus) != OrderStatus.NONE)
+            if ((searchRequest.OrderStatus) != OrderStatusTypes.Any)
             {
-                // OrderStatus goes into the text by its ToString() name. The value NONE leaves
+                // OrderStatus goes into the text by its ToString() name. The value Any leaves
                 // status out of the filter.
                 buffer.AppendFormat(" AND OrderStatus   = '{0}' ", searchRequest.OrderStatus.ToString() );
             }
@@ -881,9 +878,12 @@ namespace NORVEZA
             // almost nothing.
             buffer.AppendFormat(" AND  ScheduledTime >= Convert(varchar,'{0}',120) AND ScheduledTime <=  Convert(varchar,'{1}',120)",  searchRequest.EarliestScheduledTime.ToString( FORMAT_DATETIME),  searchRequest.LatestScheduledTime.ToString( FORMAT_DATETIME));
  
-            // Modality is always filtered and is written into the text as its ToString() name, not
-            // as a parameter.
-            buffer.AppendFormat(" AND  Modality = '{0}'", searchRequest.Modality.ToString());
+            // Modality is filtered when the request names one (ANY leaves it out) and is written
+            // into the text as its ToString() name, not as a parameter.
+            if (searchRequest.Modality != TestModalityTypes.ANY)
+            {
+                buffer.AppendFormat(" AND  Modality = '{0}'", searchRequest.Modality.ToString());
+            }
 
             return ( buffer.ToString() );
         }

@@ -44,7 +44,11 @@ namespace NORVEZA
 	public enum DatabaseTypes
 	{
 		DATABASE,
-			QUEUE
+			QUEUE,
+		/// <summary>
+		/// Second name of DATABASE: selects the PELTETIX_DB_* settings.
+		/// </summary>
+		GENERIC = DATABASE
 	}
 	
 	/// <summary>
