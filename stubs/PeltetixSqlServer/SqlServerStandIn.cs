@@ -494,30 +494,17 @@ namespace PeltetixSqlServer
                 switch (c.Kind)
                 {
                     case ColumnKind.Int:
-                    case ColumnKind.BigInt:
                         U8(0x26);
-                        U8(c.Kind == ColumnKind.Int ? 4 : 8);
-                        break;
-                    case ColumnKind.Bit:
-                        U8(0x68);
-                        U8(1);
-                        break;
-                    case ColumnKind.Float:
-                        U8(0x6D);
-                        U8(8);
+                        U8(4);
                         break;
                     case ColumnKind.DateTime2:
                         U8(0x2A);
                         U8(7);
                         break;
-                    case ColumnKind.NVarChar:
+                    default:
                         U8(0xE7);
                         U16(c.Plp ? 0xFFFF : 8000);
                         Raw(Collation);
-                        break;
-                    default:
-                        U8(0xA5);
-                        U16(c.Plp ? 0xFFFF : 8000);
                         break;
                 }
                 BVarChar(c.Name.Length > 128 ? c.Name.Substring(0, 128) : c.Name);
@@ -533,40 +520,11 @@ namespace PeltetixSqlServer
                 switch (columns[i].Kind)
                 {
                     case ColumnKind.Int:
-                    case ColumnKind.BigInt:
-                    case ColumnKind.Bit:
                         long? n = ToLong(v);
-                        int size = columns[i].Kind == ColumnKind.Int ? 4 : columns[i].Kind == ColumnKind.BigInt ? 8 : 1;
-                        U8(n == null ? 0 : size);
+                        U8(n == null ? 0 : 4);
                         if (n != null)
                         {
-                            if (size == 4)
-                            {
-                                I32((int)n.Value);
-                            }
-                            else if (size == 8)
-                            {
-                                I64(n.Value);
-                            }
-                            else
-                            {
-                                U8(n.Value != 0 ? 1 : 0);
-                            }
-                        }
-                        break;
-                    case ColumnKind.Float:
-                        double? d = null;
-                        try
-                        {
-                            d = v == null ? (double?)null : Convert.ToDouble(v, CultureInfo.InvariantCulture);
-                        }
-                        catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
-                        {
-                        }
-                        U8(d == null ? 0 : 8);
-                        if (d != null)
-                        {
-                            I64(BitConverter.DoubleToInt64Bits(d.Value));
+                            I32((int)n.Value);
                         }
                         break;
                     case ColumnKind.DateTime2:
@@ -584,9 +542,7 @@ namespace PeltetixSqlServer
                         }
                         break;
                     default:
-                        byte[] bytes = v == null ? null
-                            : columns[i].Kind == ColumnKind.VarBinary ? (v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture)))
-                            : Encoding.Unicode.GetBytes(v is byte[] raw ? BitConverter.ToString(raw).Replace("-", "") : Convert.ToString(v, CultureInfo.InvariantCulture));
+                        byte[] bytes = v == null ? null : Encoding.Unicode.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture));
                         if (!columns[i].Plp)
                         {
                             U16(bytes == null ? 0xFFFF : bytes.Length);
@@ -622,8 +578,6 @@ namespace PeltetixSqlServer
                     return null;
                 case long l:
                     return l;
-                case double d:
-                    return (long)d;
                 case string s:
                     return long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out long parsed) ? parsed : (long?)null;
                 default:
@@ -635,7 +589,6 @@ namespace PeltetixSqlServer
     /// <summary>Reads an RPC request: UCS-2 names and TYPE_INFO + value of the parameter types SqlClient sends.</summary>
     internal sealed class TdsReader
     {
-        private static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
         private readonly byte[] b;
 
         public TdsReader(byte[] buffer, int pos)
@@ -709,36 +662,9 @@ namespace PeltetixSqlServer
                 case 0xEF:
                 case 0x63:
                     return Encoding.Unicode.GetString(data);
-                case 0xA7:
-                case 0xAF:
-                case 0x23:
-                    return Encoding.Latin1.GetString(data);
                 default:
-                    return data;
+                    return Encoding.Latin1.GetString(data);
             }
-        }
-
-        private DateTime DateTimeOf(int length)
-        {
-            if (length == 4)
-            {
-                int days = U16();
-                return Base1900.AddDays(days).AddMinutes(U16());
-            }
-            int d = I32();
-            long ticks300 = (uint)I32();
-            return Base1900.AddDays(d).AddTicks((ticks300 * 100000 + 1) / 3);
-        }
-
-        private double Money(int length)
-        {
-            if (length == 4)
-            {
-                return I32() / 10000.0;
-            }
-            long high = I32();
-            long low = (uint)I32();
-            return (double)(((high << 32) | low) / 10000m);
         }
 
         /// <summary>Time of day in units of 10^-scale seconds, as 100 ns ticks.</summary>
@@ -764,114 +690,30 @@ namespace PeltetixSqlServer
             int length;
             switch (type)
             {
-                case 0x30:  // fixed-length types
-                    return (long)U8();
-                case 0x32:
-                    return U8() != 0;
-                case 0x34:
-                    return (long)(short)U16();
-                case 0x38:
-                    return (long)I32();
-                case 0x7F:
-                    return (long)UIntN(8);
-                case 0x3B:
-                    return (double)BitConverter.ToSingle(Bytes(4), 0);
-                case 0x3E:
-                    return BitConverter.ToDouble(Bytes(8), 0);
-                case 0x3A:
-                    return DateTimeOf(4);
-                case 0x3D:
-                    return DateTimeOf(8);
-                case 0x7A:
-                    return Money(4);
-                case 0x3C:
-                    return Money(8);
-                case 0x26:  // INTN, BITN, FLTN, MONEYN, DATETIMN, GUID: max length, then length
-                case 0x68:
-                case 0x6D:
-                case 0x6E:
-                case 0x6F:
-                case 0x24:
+                case 0x26:  // INTN: max length, then length
                     U8();
                     length = U8();
-                    if (length == 0)
-                    {
-                        return null;
-                    }
-                    switch (type)
-                    {
-                        case 0x26:
-                            return length == 1 ? U8() : length == 2 ? (short)U16() : length == 4 ? I32() : (long)UIntN(8);
-                        case 0x68:
-                            return U8() != 0;
-                        case 0x6D:
-                            return length == 4 ? BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
-                        case 0x6E:
-                            return Money(length);
-                        case 0x6F:
-                            return DateTimeOf(length);
-                        default:
-                            return new Guid(Bytes(16));
-                    }
-                case 0x6A:  // DECIMALN, NUMERICN
-                case 0x6C:
-                    U8();
-                    U8();
+                    return length == 0 ? (object)null : length == 4 ? I32() : UIntN(length);
+                case 0x2A:  // DATETIME2N
                     int scale = U8();
                     length = U8();
-                    if (length == 0)
-                    {
-                        return null;
-                    }
-                    bool positive = U8() == 1;
-                    byte[] magnitude = Bytes(length - 1);
-                    var parts = new int[4];
-                    Buffer.BlockCopy(magnitude, 0, parts, 0, Math.Min(12, magnitude.Length));
-                    return (double)new decimal(parts[0], parts[1], parts[2], !positive, (byte)scale);
-                case 0x28:  // DATEN
-                    return U8() == 0 ? (object)null : new DateTime(UIntN(3) * TimeSpan.TicksPerDay);
-                case 0x29:  // TIMEN
-                    scale = U8();
-                    length = U8();
-                    return length == 0 ? null : new TimeSpan(Time(scale, length)).ToString("hh\\:mm\\:ss\\.fffffff", CultureInfo.InvariantCulture);
-                case 0x2A:  // DATETIME2N
-                    scale = U8();
-                    length = U8();
                     return length == 0 ? (object)null : Date2(scale, length - 3);
-                case 0x2B:  // DATETIMEOFFSETN: UTC time, then the offset in minutes
-                    scale = U8();
-                    length = U8();
-                    if (length == 0)
-                    {
-                        return null;
-                    }
-                    DateTime utc = Date2(scale, length - 5);
-                    return utc.AddMinutes((short)U16());
-                case 0xA7:  // BIGVARCHAR, BIGCHAR, NVARCHAR, NCHAR (collation), BIGVARBINARY, BIGBINARY
+                case 0xA7:  // BIGVARCHAR, BIGCHAR, NVARCHAR, NCHAR: max length, collation
                 case 0xAF:
                 case 0xE7:
                 case 0xEF:
-                case 0xA5:
-                case 0xAD:
                     int max = U16();
-                    if (type != 0xA5 && type != 0xAD)
-                    {
-                        Bytes(5);
-                    }
+                    Bytes(5);
                     if (max == 0xFFFF)
                     {
                         return Text(type, Plp());
                     }
                     length = U16();
                     return Text(type, length == 0xFFFF ? null : Bytes(length));
-                case 0x23:  // TEXT, NTEXT (collation), IMAGE: 4-byte lengths
+                case 0x23:  // TEXT, NTEXT: 4-byte lengths, collation
                 case 0x63:
-                case 0x22:
                     I32();
-                    if (type != 0x22)
-                    {
-                        Bytes(5);
-                    }
+                    Bytes(5);
                     length = I32();
                     return Text(type, length == -1 ? null : Bytes(length));
                 case 0xF1:  // XML: schema info, then PLP UCS-2

@@ -17,12 +17,8 @@ namespace PeltetixSqlServer
     internal enum ColumnKind
     {
         Int,
-        BigInt,
-        Bit,
-        Float,
         DateTime2,
-        NVarChar,
-        VarBinary
+        NVarChar
     }
 
     internal sealed class ResultColumn
@@ -52,7 +48,6 @@ namespace PeltetixSqlServer
     {
         public string Name;
         public string Type;
-        public object Default;
     }
 
     internal sealed class Procedure
@@ -202,7 +197,6 @@ namespace PeltetixSqlServer
         private const ushort CmdDelete = 0xC4;
         private const ushort CmdUpdate = 0xC5;
         private const RegexOptions CI = RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant;
-        private const string NowSql = "(strftime('%Y-%m-%d %H:%M:%f','now','localtime') || '0000')";
 
         private readonly object sync = new object();
         private readonly SqliteConnection db;
@@ -216,8 +210,7 @@ namespace PeltetixSqlServer
             db = new SqliteConnection("Data Source=:memory:");
             db.Open();
             // T-SQL LIKE: [_], [%], [[], [a-z], [^a]; case-insensitive like the server's default collation
-            db.CreateFunction<object, object, object>("like", (p, v) => Like(p, v, null), true);
-            db.CreateFunction<object, object, object, object>("like", (p, v, e) => Like(p, v, e), true);
+            db.CreateFunction<object, object, object>("like", Like, true);
             if (!string.IsNullOrEmpty(schemaFile))
             {
                 LoadSchema(File.ReadAllText(schemaFile));
@@ -267,7 +260,7 @@ namespace PeltetixSqlServer
                     {
                         foreach (string item in SplitTopLevel(new Masked(declarations).Text, ','))
                         {
-                            Match d = Regex.Match(item.Trim(), @"^(@\w+)\s+(.+?)(\s+OUT(PUT)?)?$", CI);
+                            Match d = Regex.Match(item.Trim(), @"^(@\w+)\s+(.+)$", CI);
                             if (d.Success)
                             {
                                 types[d.Groups[1].Value] = d.Groups[2].Value.ToLowerInvariant();
@@ -288,21 +281,16 @@ namespace PeltetixSqlServer
                 }
                 foreach (ProcParameter p in proc.Parameters)
                 {
-                    values[p.Name.ToLowerInvariant()] = ToSqlite(p.Default, p.Type);
+                    values[p.Name.ToLowerInvariant()] = null;
                 }
-                for (int i = 0; i < args.Count; i++)
+                foreach (KeyValuePair<string, object> arg in args)
                 {
-                    string n = args[i].Key;
-                    ProcParameter p = string.IsNullOrEmpty(n)
-                        ? (i < proc.Parameters.Count ? proc.Parameters[i] : null)
-                        : proc.Parameters.FirstOrDefault(x => string.Equals(x.Name, n, StringComparison.OrdinalIgnoreCase));
+                    ProcParameter p = proc.Parameters.FirstOrDefault(x => string.Equals(x.Name, arg.Key, StringComparison.OrdinalIgnoreCase));
                     if (p == null)
                     {
-                        return One(string.IsNullOrEmpty(n)
-                            ? StatementResult.Error(8144, $"Procedure or function {name} has too many arguments specified.")
-                            : StatementResult.Error(8145, $"{n} is not a parameter for procedure {name}."));
+                        return One(StatementResult.Error(8145, $"{arg.Key} is not a parameter for procedure {name}."));
                     }
-                    values[p.Name.ToLowerInvariant()] = ToSqlite(args[i].Value, p.Type);
+                    values[p.Name.ToLowerInvariant()] = ToSqlite(arg.Value, p.Type);
                 }
                 return RunText(proc.Body, values);
             }
@@ -321,7 +309,7 @@ namespace PeltetixSqlServer
             {
                 var m = new Masked(batch);
                 string t = m.Text.Trim();
-                if (Regex.IsMatch(t, @"^CREATE\s+(OR\s+ALTER\s+)?PROC(EDURE)?\b", CI))
+                if (Regex.IsMatch(t, @"^CREATE\s+PROC(EDURE)?\b", CI))
                 {
                     AddProcedure(t, m);
                     continue;
@@ -329,31 +317,12 @@ namespace PeltetixSqlServer
                 foreach (string part in SplitTopLevel(t, ';'))
                 {
                     string s = part.Trim();
-                    if (s.Length == 0 || Regex.IsMatch(s,
-                        @"^(CREATE\s+(DATABASE|SCHEMA|LOGIN|USER|ROLE)|USE|ALTER\s+(ROLE|LOGIN|USER|AUTHORIZATION|DATABASE)|GRANT|DENY|REVOKE|EXEC(UTE)?\s+sp_|SET|PRINT)\b", CI))
+                    if (!Regex.IsMatch(s, @"^CREATE\s+TABLE\b", CI))
                     {
+                        // CREATE DATABASE/LOGIN/USER/SCHEMA, USE and GRANT: nothing to do on SQLite
                         continue;
                     }
-                    string sql;
-                    if (Regex.IsMatch(s, @"^CREATE\s+TABLE\b", CI))
-                    {
-                        sql = CreateTable(s, m);
-                    }
-                    else if (Regex.IsMatch(s, @"^CREATE\s+(UNIQUE\s+)?((NON)?CLUSTERED\s+)?INDEX\b", CI))
-                    {
-                        Match x = Regex.Match(s, @"^CREATE\s+(?<u>UNIQUE\s+)?(?:(?:NON)?CLUSTERED\s+)?INDEX\s+(?<n>\S+)\s+ON\s+(?<t>[^\s(]+)\s*(?<c>\([^)]*\))", CI);
-                        string table = LastPart(x.Groups["t"].Value);
-                        sql = $"CREATE {(x.Groups["u"].Success ? "UNIQUE " : "")}INDEX [{table}_{Unbracket(x.Groups["n"].Value)}] ON [{table}] {x.Groups["c"].Value}";
-                    }
-                    else if (Regex.IsMatch(s, @"^(INSERT|UPDATE|DELETE)\b", CI))
-                    {
-                        sql = Translate(s, m);
-                    }
-                    else
-                    {
-                        Console.Error.WriteLine("PeltetixSqlServer: schema statement skipped: " + Regex.Replace(s, @"\s+", " "));
-                        continue;
-                    }
+                    string sql = CreateTable(s);
                     using (SqliteCommand cmd = db.CreateCommand())
                     {
                         cmd.CommandText = sql;
@@ -371,83 +340,39 @@ namespace PeltetixSqlServer
         }
 
         /// <summary>CREATE TABLE in T-SQL to SQLite: the declared T-SQL type names stay (they pick the TDS types).</summary>
-        private static string CreateTable(string s, Masked m)
+        private static string CreateTable(string s)
         {
             Match h = Regex.Match(s, @"^CREATE\s+TABLE\s+(?<name>[^\s(]+)\s*\(", CI);
             int open = h.Length - 1;
             int close = s.LastIndexOf(')');
-            string table = LastPart(h.Groups["name"].Value);
             var columns = new List<string>();
-            var keys = new List<KeyValuePair<string, string>>();
-            string identity = null;
             foreach (string raw in SplitTopLevel(s.Substring(open + 1, close - open - 1), ','))
             {
-                string item = raw.Trim();
-                Match k = Regex.Match(item, @"^(CONSTRAINT\s+\S+\s+)?(?<kind>PRIMARY\s+KEY|UNIQUE|FOREIGN\s+KEY|CHECK|INDEX)\b[^(]*(?<cols>\([^)]*\))?", CI);
-                if (k.Success)
-                {
-                    string kind = Regex.Replace(k.Groups["kind"].Value.ToUpperInvariant(), @"\s+", " ");
-                    if ((kind == "PRIMARY KEY" || kind == "UNIQUE") && k.Groups["cols"].Success)
-                    {
-                        keys.Add(new KeyValuePair<string, string>(kind, k.Groups["cols"].Value));
-                    }
-                    continue;
-                }
-                Match c = Regex.Match(item, @"^(?<name>\[[^\]]+\]|""[^""]+""|\w+)\s+(?<type>\[?\w+\]?)\s*(?<args>\([^)]*\))?(?<rest>.*)$", CI);
-                if (!c.Success)
-                {
-                    continue;
-                }
-                string name = c.Groups["name"].Value;
-                string type = Unbracket(c.Groups["type"].Value).ToLowerInvariant();
-                string args = Regex.IsMatch(c.Groups["args"].Value, "max", CI) ? "" : Regex.Replace(c.Groups["args"].Value, @"\s+", "");
+                Match c = Regex.Match(raw.Trim(), @"^(?<name>\w+)\s+(?<type>\w+)\s*(?<args>\([^)]*\))?(?<rest>.*)$", CI);
+                string type = c.Groups["type"].Value.ToLowerInvariant();
                 string rest = c.Groups["rest"].Value;
+                var col = new StringBuilder(c.Groups["name"].Value + " " + type + c.Groups["args"].Value);
                 if (Regex.IsMatch(rest, @"\bIDENTITY\b", CI))
                 {
-                    identity = Unbracket(name);
-                    columns.Add(name + " INTEGER PRIMARY KEY AUTOINCREMENT");
-                    continue;
+                    col = new StringBuilder(c.Groups["name"].Value + " INTEGER PRIMARY KEY AUTOINCREMENT");
                 }
-                var col = new StringBuilder(name + " " + type + args);
-                if (Regex.IsMatch(rest, @"\bNOT\s+NULL\b", CI))
+                else if (Regex.IsMatch(rest, @"\bNOT\s+NULL\b", CI))
                 {
                     col.Append(" NOT NULL");
                 }
-                if (Regex.IsMatch(rest, @"\bPRIMARY\s+KEY\b", CI))
+                if (Regex.IsMatch(type, "char|text"))
                 {
-                    col.Append(" PRIMARY KEY");
-                }
-                else if (Regex.IsMatch(rest, @"\bUNIQUE\b", CI))
-                {
-                    col.Append(" UNIQUE");
-                }
-                Match d = Regex.Match(rest, @"\bDEFAULT\s*(?<v>\(.*\)|\u0001\d+\u0001|[-+]?[\d.]+|\w+\s*\(\s*\)|\w+)", CI);
-                if (d.Success)
-                {
-                    string v = Regex.Replace(d.Groups["v"].Value, @"\b(GETDATE|SYSDATETIME)\s*\(\s*\)", NowSql, CI);
-                    col.Append(" DEFAULT (" + m.Unmask(v, true) + ")");
-                }
-                if (Regex.IsMatch(type, "char|text|sysname"))
-                {
-                    Match coll = Regex.Match(rest, @"\bCOLLATE\s+(\w+)", CI);
-                    col.Append(coll.Success && Regex.IsMatch(coll.Groups[1].Value, "_CS|_BIN", CI) ? " COLLATE BINARY" : " COLLATE NOCASE");
+                    // the server's default collation compares text case-insensitively
+                    col.Append(" COLLATE NOCASE");
                 }
                 columns.Add(col.ToString());
             }
-            foreach (KeyValuePair<string, string> key in keys)
-            {
-                bool onIdentity = identity != null && string.Equals(Unbracket(key.Value.Trim('(', ')', ' ')), identity, StringComparison.OrdinalIgnoreCase);
-                if (!onIdentity)
-                {
-                    columns.Add((identity != null ? "UNIQUE" : key.Key) + " " + key.Value);
-                }
-            }
-            return $"CREATE TABLE [{table}] (\n    " + string.Join(",\n    ", columns) + "\n)";
+            return $"CREATE TABLE [{LastPart(h.Groups["name"].Value)}] (\n    " + string.Join(",\n    ", columns) + "\n)";
         }
 
         private void AddProcedure(string t, Masked m)
         {
-            Match h = Regex.Match(t, @"^CREATE\s+(?:OR\s+ALTER\s+)?PROC(?:EDURE)?\s+(?<name>(?:\[[^\]]+\]|\w+)(?:\s*\.\s*(?:\[[^\]]+\]|\w+))*)", CI);
+            Match h = Regex.Match(t, @"^CREATE\s+PROC(?:EDURE)?\s+(?<name>(?:\[[^\]]+\]|\w+)(?:\s*\.\s*(?:\[[^\]]+\]|\w+))*)", CI);
             string rest = t.Substring(h.Length);
             int asAt = -1;
             foreach (Match a in Regex.Matches(rest, @"\bAS\b", CI))
@@ -471,30 +396,13 @@ namespace PeltetixSqlServer
             }
             foreach (string raw in SplitTopLevel(list, ','))
             {
-                Match p = Regex.Match(raw.Trim(), @"^(?<n>@\w+)\s+(?<t>[\w\[\]\.]+(?:\s*\([^)]*\))?)(?:\s+VARYING)?(?:\s*=\s*(?<d>[^\s]+))?", CI);
-                if (!p.Success)
+                Match p = Regex.Match(raw.Trim(), @"^(?<n>@\w+)\s+(?<t>\w+)", CI);
+                if (p.Success)
                 {
-                    continue;
+                    proc.Parameters.Add(new ProcParameter { Name = p.Groups["n"].Value, Type = p.Groups["t"].Value.ToLowerInvariant() });
                 }
-                object def = null;
-                string d = p.Groups["d"].Value;
-                if (d.StartsWith("\u0001", StringComparison.Ordinal))
-                {
-                    def = m.Literal(d);
-                }
-                else if (long.TryParse(d, NumberStyles.Integer, CultureInfo.InvariantCulture, out long l))
-                {
-                    def = l;
-                }
-                else if (double.TryParse(d, NumberStyles.Float, CultureInfo.InvariantCulture, out double f))
-                {
-                    def = f;
-                }
-                proc.Parameters.Add(new ProcParameter { Name = p.Groups["n"].Value, Type = Unbracket(p.Groups["t"].Value).ToLowerInvariant(), Default = def });
             }
-            string body = rest.Substring(asAt + 2).Trim();
-            Match be = Regex.Match(body, @"^BEGIN\b(?<b>.*)\bEND\s*;?\s*$", CI);
-            proc.Body = m.Unmask(be.Success ? be.Groups["b"].Value : body, false).Trim();
+            proc.Body = m.Unmask(rest.Substring(asAt + 2), false).Trim();
             procedures[proc.Name] = proc;
         }
 
@@ -537,7 +445,6 @@ namespace PeltetixSqlServer
         /// <summary>The T-SQL forms the library uses, in SQLite (s is one masked statement).</summary>
         private static string Translate(string s, Masked m)
         {
-            s = Regex.Replace(s, @"@@IDENTITY\b|\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", CI);
             s = Regex.Replace(s, @"@\w+", x => x.Value.ToLowerInvariant());
             s = Regex.Replace(s, @"(?:\[dbo\]|\bdbo)\s*\.\s*", "", CI);
             s = Regex.Replace(s, "(?<![\\w@])N(?=\u0001)", "");
@@ -545,8 +452,6 @@ namespace PeltetixSqlServer
             s = Regex.Replace(s, @"\bCOLLATE\s+(\w+)", x => Regex.IsMatch(x.Groups[1].Value, "_CS|_BIN", CI) ? "COLLATE BINARY" : "COLLATE NOCASE", CI);
             s = Regex.Replace(s, @"^DELETE\s+(\S+)\s+FROM\s+(?=\1(?:\s|$))", "DELETE FROM ", CI);
             s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", CI);
-            s = Regex.Replace(s, @"\bLEN\s*\(", "LENGTH(", CI);
-            s = Regex.Replace(s, @"\b(GETDATE|SYSDATETIME)\s*\(\s*\)", NowSql, CI);
             string limit = null;
             s = Regex.Replace(s, @"\bTOP\s*(?:\(\s*(?<n>[^()]+?)\s*\)|(?<n>\d+))\s*", x =>
             {
@@ -634,57 +539,30 @@ namespace PeltetixSqlServer
         private static ResultColumn Describe(string name, string declared, List<object[]> rows, int i)
         {
             // Microsoft.Data.Sqlite reports INTEGER/REAL/TEXT/BLOB (upper case) for expressions; the schema's types are lower case
-            bool fromValues = declared == "INTEGER" || declared == "REAL" || declared == "TEXT" || declared == "BLOB";
-            string t = Regex.Replace(declared.ToLowerInvariant(), @"\(.*$", "").Trim();
-            ColumnKind kind;
-            if (fromValues)
-            {
-                object first = rows.Select(r => r[i]).FirstOrDefault(v => v != null);
-                kind = first is double ? ColumnKind.Float
-                    : first is byte[] ? ColumnKind.VarBinary
-                    : first is string ? (rows.All(r => r[i] == null || r[i] is string s && Regex.IsMatch(s, @"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{7}$"))
-                        ? ColumnKind.DateTime2 : ColumnKind.NVarChar)
-                    : ColumnKind.Int;
-            }
-            else
-            {
-                kind = Regex.IsMatch(t, "^(int|integer|smallint|tinyint)$") ? ColumnKind.Int
-                    : t == "bigint" ? ColumnKind.BigInt
-                    : t == "bit" ? ColumnKind.Bit
-                    : Regex.IsMatch(t, "^(float|real|double|decimal|numeric|money|smallmoney)$") ? ColumnKind.Float
-                    : Regex.IsMatch(t, "^(datetime2|datetime|smalldatetime|date|datetimeoffset)$") ? ColumnKind.DateTime2
-                    : Regex.IsMatch(t, "^(varbinary|binary|image|blob)$") ? ColumnKind.VarBinary
-                    : ColumnKind.NVarChar;
-            }
-            if (kind == ColumnKind.Int && rows.Any(r => r[i] is long l && (l < int.MinValue || l > int.MaxValue)))
-            {
-                kind = ColumnKind.BigInt;
-            }
-            bool plp = (kind == ColumnKind.NVarChar && rows.Any(r => r[i] is string s && s.Length > 4000))
-                || (kind == ColumnKind.VarBinary && rows.Any(r => r[i] is byte[] b && b.Length > 8000));
+            string t = Regex.Replace(declared, @"\(.*$", "").Trim();
+            ColumnKind kind = t == "int" || t == "INTEGER" ? ColumnKind.Int
+                : t == "datetime2" ? ColumnKind.DateTime2
+                : t == "TEXT" || rows.Any(r => r[i] != null) ? ColumnKind.NVarChar
+                : ColumnKind.Int;
+            bool plp = kind == ColumnKind.NVarChar && rows.Any(r => r[i] is string s && s.Length > 4000);
             return new ResultColumn { Name = name, Kind = kind, Plp = plp };
         }
 
-        private object Like(object pattern, object value, object escape)
+        private object Like(object pattern, object value)
         {
             if (pattern == null || pattern is DBNull || value == null || value is DBNull)
             {
                 return null;
             }
             string p = Convert.ToString(pattern, CultureInfo.InvariantCulture);
-            string esc = escape == null || escape is DBNull ? "" : Convert.ToString(escape, CultureInfo.InvariantCulture);
-            if (!likeCache.TryGetValue(p + "\u0000" + esc, out Regex regex))
+            if (!likeCache.TryGetValue(p, out Regex regex))
             {
                 var sb = new StringBuilder("^");
                 for (int i = 0; i < p.Length; i++)
                 {
                     char c = p[i];
                     int end = c == '[' && i + 2 <= p.Length ? p.IndexOf(']', i + 2) : -1;
-                    if (esc.Length == 1 && c == esc[0] && i + 1 < p.Length)
-                    {
-                        sb.Append(Regex.Escape(p[++i].ToString()));
-                    }
-                    else if (c == '%')
+                    if (c == '%')
                     {
                         sb.Append(".*");
                     }
@@ -710,14 +588,14 @@ namespace PeltetixSqlServer
                     }
                 }
                 regex = new Regex(sb.Append('$').ToString(), CI);
-                likeCache[p + "\u0000" + esc] = regex;
+                likeCache[p] = regex;
             }
             return regex.IsMatch(Convert.ToString(value, CultureInfo.InvariantCulture)) ? 1L : 0L;
         }
 
         // ---- small helpers ----
 
-        /// <summary>A value from the client as SQLite stores it (dates as text, bool as 0/1).</summary>
+        /// <summary>A value from the client as SQLite stores it (dates as text).</summary>
         private static object ToSqlite(object v, string declaredType)
         {
             switch (v)
@@ -727,25 +605,12 @@ namespace PeltetixSqlServer
                     return null;
                 case DateTime d:
                     return DateText.Canon(d);
-                case bool b:
-                    return b ? 1L : 0L;
                 case string s:
                     return declaredType != null && declaredType.Contains("date") ? DateText.TryCanon(s) ?? s : s;
-                case byte[] bytes:
-                    return bytes;
-                case Guid g:
-                    return g.ToString().ToUpperInvariant();
-                case double _:
-                case float _:
-                case decimal _:
-                    return Convert.ToDouble(v, CultureInfo.InvariantCulture);
-                case byte _:
-                case short _:
-                case int _:
-                case long _:
-                    return Convert.ToInt64(v, CultureInfo.InvariantCulture);
+                case int i:
+                    return (long)i;
                 default:
-                    return Convert.ToString(v, CultureInfo.InvariantCulture);
+                    return v;
             }
         }
 
