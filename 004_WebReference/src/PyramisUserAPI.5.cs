@@ -54,7 +54,7 @@ namespace WebReference {
         /// carries this attribute.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/UpdateRequisition", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/UpdateRequisition", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateRequisition(PyramisRequisition Requisition) {
             // The argument array must hold the parameters in declaration order. The serializer
             // maps the entries by position to the elements of the wrapped request.
@@ -116,7 +116,7 @@ namespace WebReference {
         /// false result comes back as a normal value, not as an exception.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/DeleteRequisition", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/DeleteRequisition", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteRequisition(string ReqID) {
             object[] results = this.Invoke("DeleteRequisition", new object[] {
                         ReqID});
@@ -166,7 +166,7 @@ namespace WebReference {
         /// used by the assign calls, so individual IDs can fail while others succeed.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/RequisitionSetStatus", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/RequisitionSetStatus", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PyramisAssignResult RequisitionSetStatus(string[] ReqIDs, RequisitionStatus ToStatus) {
             // ReqIDs comes before ToStatus, matching the order of the wrapped request elements.
             // Swapping them breaks serialization.
@@ -220,7 +220,7 @@ namespace WebReference {
         /// The order of the two attributes makes no difference. This call still needs the session
         /// header like the others.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/AttachRequisition", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/AttachRequisition", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
         public RequisitionAttachResult AttachRequisition(string ReqID, int ECGTestId) {
             // Links a requisition to an existing test by ECGTestId. The answer is a
@@ -273,7 +273,7 @@ namespace WebReference {
         /// cannot be passed.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/UpdatePatient", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/UpdatePatient", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdatePatient(string MRN, short InstitutionID, PyramisPatient patient) {
             // The order MRN, InstitutionID, patient must match the parameter order, or the server
             // receives mismatched elements.
@@ -322,7 +322,7 @@ namespace WebReference {
         /// Six values go in one request. UpdateAllPatientTests sets the scope of the patient-data
         /// change, and the print schedule pair travels together with SaveAction.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/SaveTest", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/SaveTest", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
         public bool SaveTest(PyramisECGTest ecgTest, string ElectronicSignature, bool UpdateAllPatientTests, PrintRequestScheduleType PrintScheduleType, System.DateTime PrintScheduleDateTime, ECGSaveActions SaveAction) {
             // PrintScheduleDateTime is a DateTime, which is not nullable, so a value is always
@@ -391,7 +391,7 @@ namespace WebReference {
         /// left out, so the server still sees the parameter.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/AssignToReviewer", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/AssignToReviewer", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PyramisAssignResult AssignToReviewer([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] PyramisIDList IDList, string Reviewer) {
             // Reviewer is sent as given. A null string is left out of the request, since only
             // IDList is marked nullable.
@@ -438,7 +438,7 @@ namespace WebReference {
         /// rather than a reviewer name.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/AssignToInstitution", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/AssignToInstitution", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PyramisAssignResult AssignToInstitution([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] PyramisIDList IDList, short InstitutionID) {
             object[] results = this.Invoke("AssignToInstitution", new object[] {
                         IDList,
@@ -482,7 +482,7 @@ namespace WebReference {
         /// Applies to the whole IDList at once. A null list is sent as nil, and the per-test
         /// outcome comes back in PyramisAssignResult.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/UnlockTests", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/UnlockTests", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
         public PyramisAssignResult UnlockTests([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] PyramisIDList IDList) {
             object[] results = this.Invoke("UnlockTests", new object[] {
@@ -525,7 +525,7 @@ namespace WebReference {
         /// show up as exceptions from Invoke.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/ReleaseTest", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/ReleaseTest", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ReleaseTest(int ECGTestId) {
             object[] results = this.Invoke("ReleaseTest", new object[] {
                         ECGTestId});
@@ -567,7 +567,7 @@ namespace WebReference {
         /// throw.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("PyramisSessionTokenValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("ecgvendor.example/Pyramis/2004/DeleteTest", RequestNamespace="ecgvendor.example/Pyramis/2004", ResponseNamespace="ecgvendor.example/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("solberel.com/Pyramis/2004/DeleteTest", RequestNamespace="solberel.com/Pyramis/2004", ResponseNamespace="solberel.com/Pyramis/2004", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteTest(int ECGTestId) {
             object[] results = this.Invoke("DeleteTest", new object[] {
                         ECGTestId});

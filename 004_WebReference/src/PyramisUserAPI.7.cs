@@ -198,9 +198,9 @@ namespace WebReference {
         }
         
         private void OnGetSCPDataOperationCompleted(object arg) {
-            if ((this.GetSCPDataCompleted != null)) {
+            if ((this.fx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSCPDataCompleted(this, new GetSCPDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.raise_GetSCPDataCompleted(this, new GetSCPDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace WebReference {
         }
         
         private void OnDeviceDataUploadOperationCompleted(object arg) {
-            if ((this.DeviceDataUploadCompleted != null)) {
+            if ((this.fy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeviceDataUploadCompleted(this, new DeviceDataUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.raise_DeviceDataUploadCompleted(this, new DeviceDataUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace WebReference {
         }
         
         private void OnUpdateRetransmissionStatusOperationCompleted(object arg) {
-            if ((this.UpdateRetransmissionStatusCompleted != null)) {
+            if ((this.fz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateRetransmissionStatusCompleted(this, new UpdateRetransmissionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.raise_UpdateRetransmissionStatusCompleted(this, new UpdateRetransmissionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsFromRequestOperationCompleted(object arg) {
-            if ((this.SelectECGTestsFromRequestCompleted != null)) {
+            if ((this.ga != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectECGTestsFromRequestCompleted(this, new SelectECGTestsFromRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.raise_SelectECGTestsFromRequestCompleted(this, new SelectECGTestsFromRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsByIDsOperationCompleted(object arg) {
-            if ((this.SelectECGTestsByIDsCompleted != null)) {
+            if ((this.gb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectECGTestsByIDsCompleted(this, new SelectECGTestsByIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.raise_SelectECGTestsByIDsCompleted(this, new SelectECGTestsByIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsByBarCodeOperationCompleted(object arg) {
-            if ((this.SelectECGTestsByBarCodeCompleted != null)) {
+            if ((this.gc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectECGTestsByBarCodeCompleted(this, new SelectECGTestsByBarCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.raise_SelectECGTestsByBarCodeCompleted(this, new SelectECGTestsByBarCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsWithNoOrdersOperationCompleted(object arg) {
-            if ((this.SelectECGTestsWithNoOrdersCompleted != null)) {
+            if ((this.gd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectECGTestsWithNoOrdersCompleted(this, new SelectECGTestsWithNoOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.raise_SelectECGTestsWithNoOrdersCompleted(this, new SelectECGTestsWithNoOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsByPatientIDsOperationCompleted(object arg) {
-            if ((this.SelectECGTestsByPatientIDsCompleted != null)) {
+            if ((this.ge != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectECGTestsByPatientIDsCompleted(this, new SelectECGTestsByPatientIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.raise_SelectECGTestsByPatientIDsCompleted(this, new SelectECGTestsByPatientIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -549,6 +549,38 @@ namespace WebReference {
                         InstitutionID,
                         PatientMRN});
             return ((PyramisList)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginSelectDemographicData(short InstitutionID, string PatientMRN, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SelectDemographicData", new object[] {
+                        InstitutionID,
+                        PatientMRN}, callback, asyncState);
+        }
+        
+        public PyramisList EndSelectDemographicData(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((PyramisList)(results[0]));
+        }
+        
+        public void SelectDemographicDataAsync(short InstitutionID, string PatientMRN, object userState) {
+            if ((this.SelectDemographicDataOperationCompleted == null)) {
+                this.SelectDemographicDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSelectDemographicDataOperationCompleted);
+            }
+            object[] parameters = new object[] {
+                    InstitutionID,
+                    PatientMRN};
+            this.InvokeAsync("SelectDemographicData", parameters, this.SelectDemographicDataOperationCompleted, userState);
+        }
+        
+        public void SelectDemographicDataAsync(short InstitutionID, string PatientMRN) {
+            this.SelectDemographicDataAsync(InstitutionID, PatientMRN, null);
+        }
+        
+        private void OnSelectDemographicDataOperationCompleted(object arg) {
+            if ((this.gf != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.raise_SelectDemographicDataCompleted(this, new SelectDemographicDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

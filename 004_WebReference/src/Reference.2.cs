@@ -10,7 +10,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisPermissions {
@@ -467,7 +467,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisListItem {
@@ -500,7 +500,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisList {
@@ -572,7 +572,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisUser {
@@ -965,7 +965,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisSession {
@@ -1058,7 +1058,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisEditHistory {
@@ -1166,7 +1166,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisEditHistoryList {
@@ -1188,7 +1188,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisAuditEvent {
@@ -1257,7 +1257,7 @@ namespace WebReference {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="ecgvendor.example/Pyramis/2004")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="solberel.com/Pyramis/2004")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PyramisAuditEventList {
