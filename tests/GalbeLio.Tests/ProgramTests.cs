@@ -22,6 +22,12 @@ namespace GalbeLio.Tests
         protected readonly Form1 Form = new Form1();
         readonly string _cwd = Directory.GetCurrentDirectory();
 
+        /// <summary>Form1 reads the strings file that StartTests puts beside the test host, whichever class runs first.</summary>
+        static ProgramTests()
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(StartTests).TypeHandle);
+        }
+
         public ProgramTests()
         {
             Records = Path.Combine(Work, @"E:\", "Records");
