@@ -1,5 +1,5 @@
 // Stand-in for the Pyramis server (not part of the product), for WebReference's tests and example.
-// Started by Program.cs (`mono PyramisServer.exe --port N --user NAME=PASSWORD ...`) or in-process:
+// Started by Program.cs (`mono PyramisServer.exe --port N --user NAME=PASSWORD ... [--data FILE]`) or in-process:
 // new PyramisStandIn(users).Start(), then point PyramisUserAPI.Url at Url.
 //
 // SOAP 1.1 over HttpListener on 127.0.0.1 only. The operation is the PyramisUserAPI method whose name is the
@@ -9,7 +9,7 @@
 // without <detail> (a header fault: SoapHeaderException at the client); other faults carry <detail/> (SoapException).
 // Data lives in one store keyed by type and id: Save/Add/Update/Attach/Set/Upload/Submit/Print fill it,
 // Select/Get read it, Delete empties it. Lists, custom headers and locations have no saving operation;
-// Put seeds them. Time calls answer this machine's clock; a licence registration is always refused.
+// Load (the data file, e.g. pyramis-data.xml) or Put seeds them. Time calls answer this machine's clock; a licence registration is always refused.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -73,6 +73,22 @@ namespace PyramisServer
 
         /// <summary>Seeds the store with what no operation saves (lists, custom headers, locations).</summary>
         public void Put(object value, params object[] key) => store[Key(value.GetType(), key)] = value;
+
+        private static readonly string[] KeyParts = { "Institution", "ListType", "TestType", "SubType", "HeaderId" };
+
+        /// <summary>Puts each Entry of a data file: its one child is a WebReference object (PyramisList, PyramisCustomHeader, ...),
+        /// its attributes (in KeyParts' order) the key that the calls ask for it by.</summary>
+        public void Load(string file)
+        {
+            var doc = new XmlDocument();
+            doc.Load(file);
+            foreach (var entry in doc.DocumentElement.ChildNodes.OfType<XmlElement>())
+            {
+                var value = entry.ChildNodes.OfType<XmlElement>().Single();
+                var type = typeof(PyramisList).Assembly.GetType("WebReference." + value.LocalName, true);
+                Put(new XmlSerializer(type, Ns).Deserialize(new XmlNodeReader(value)), KeyParts.Where(entry.HasAttribute).Select(entry.GetAttribute).ToArray());
+            }
+        }
 
         private void Serve()
         {
@@ -385,11 +401,11 @@ namespace PyramisServer
             ["AddPatientNote"] = a => Save(new PyramisPatientNoteList { Notes = (Get<PyramisPatientNoteList>(a[0], a[1], a[2])?.Notes ?? new string[0])
                 .Concat(new[] { (string)a[3] }).ToArray() }, a[0], a[1], a[2]),
             ["SelectPatientNotes"] = a => Get<PyramisPatientNoteList>(a[0], a[1], a[2]) ?? new PyramisPatientNoteList { Notes = new string[0] },
-            // custom headers (seeded by Put(header, InstitutionID, TestType, SubType, HeaderId))
+            // custom headers (seeded by Load, or Put(header, InstitutionID, TestType, SubType, HeaderId))
             ["SelectCustomHeader"] = a => Get<PyramisCustomHeader>(a),
             ["CheckSumCustomHeader"] = a => CheckSum(Get<PyramisCustomHeader>(a)),
             ["SelectCustomHeaders"] = a => List(default(ListTypes), All<PyramisCustomHeader>(a).Select(h => new[] { h.ID, h.Name })),
-            // lists (seeded by Put(list, Type) for GetList and Put(list, InstitutionID, Type) for the rest)
+            // lists (seeded by Load, or Put(list, Type) for GetList and Put(list, InstitutionID, Type) for the rest)
             ["GetList"] = a => Get<PyramisList>(a),
             ["GetListByInstitution"] = a => Get<PyramisList>(a),
             ["GetExtendedListByInstitution"] = a => Get<PyramisExtendedList>(a),
