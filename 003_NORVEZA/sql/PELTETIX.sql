@@ -88,14 +88,14 @@ CREATE TABLE dbo.Patients
     PatientLocation nvarchar(64) NULL,
     PatientRoom nvarchar(64) NULL,
     PatientClass char(1) NULL,
-    AttendDoctorName nvarchar(64) NOT NULL,
-    AttendDoctorID nvarchar(64) NOT NULL,
-    ReferDoctorName nvarchar(64) NOT NULL,
-    ReferDoctorID nvarchar(64) NOT NULL,
-    ConsultDoctorName nvarchar(64) NOT NULL,
-    ConsultDoctorID nvarchar(64) NOT NULL,
-    PrimaryDoctorName nvarchar(64) NOT NULL,
-    PrimaryDoctorID nvarchar(64) NOT NULL
+    AttendDoctorName nvarchar(64) NULL,
+    AttendDoctorID nvarchar(64) NULL,
+    ReferDoctorName nvarchar(64) NULL,
+    ReferDoctorID nvarchar(64) NULL,
+    ConsultDoctorName nvarchar(64) NULL,
+    ConsultDoctorID nvarchar(64) NULL,
+    PrimaryDoctorName nvarchar(64) NULL,
+    PrimaryDoctorID nvarchar(64) NULL
 );
 GO
 
@@ -571,7 +571,7 @@ CREATE PROCEDURE Patients.CreatePatient
     @PrimaryDoctorID nvarchar(64)
 AS
     INSERT INTO dbo.Patients (ScratchPad, EventTypeCode, MessageTime, ReceiveTime, PatientEIN, PatientMRN, PatientAccount, MergeMRN, MergeAccount, PatientLastName, PatientFirstName, PatientMiddleName, PatientGender, PatientRace, PatientDOB, FacilityID, PatientLocation, PatientRoom, PatientClass, AttendDoctorName, AttendDoctorID, ReferDoctorName, ReferDoctorID, ConsultDoctorName, ConsultDoctorID, PrimaryDoctorName, PrimaryDoctorID)
-    VALUES (@ScratchPad, @EventTypeCode, @MessageTime, @ReceiveTime, @PatientEIN, @PatientMRN, @PatientAccount, @MergeMRN, @MergeAccount, @PatientLastName, @PatientFirstName, @PatientMiddleName, @PatientGender, @PatientRace, @PatientDOB, @FacilityID, @PatientLocation, @PatientRoom, @PatientClass, ISNULL(@AttendDoctorName, ''), ISNULL(@AttendDoctorID, ''), ISNULL(@ReferDoctorName, ''), ISNULL(@ReferDoctorID, ''), ISNULL(@ConsultDoctorName, ''), ISNULL(@ConsultDoctorID, ''), ISNULL(@PrimaryDoctorName, ''), ISNULL(@PrimaryDoctorID, ''));
+    VALUES (@ScratchPad, @EventTypeCode, @MessageTime, @ReceiveTime, @PatientEIN, @PatientMRN, @PatientAccount, @MergeMRN, @MergeAccount, @PatientLastName, @PatientFirstName, @PatientMiddleName, @PatientGender, @PatientRace, @PatientDOB, @FacilityID, @PatientLocation, @PatientRoom, @PatientClass, @AttendDoctorName, @AttendDoctorID, @ReferDoctorName, @ReferDoctorID, @ConsultDoctorName, @ConsultDoctorID, @PrimaryDoctorName, @PrimaryDoctorID);
 GO
 
 CREATE PROCEDURE Patients.UpdatePatient
@@ -620,14 +620,14 @@ AS
         PatientLocation = @PatientLocation,
         PatientRoom = @PatientRoom,
         PatientClass = @PatientClass,
-        AttendDoctorName = ISNULL(@AttendDoctorName, ''),
-        AttendDoctorID = ISNULL(@AttendDoctorID, ''),
-        ReferDoctorName = ISNULL(@ReferDoctorName, ''),
-        ReferDoctorID = ISNULL(@ReferDoctorID, ''),
-        ConsultDoctorName = ISNULL(@ConsultDoctorName, ''),
-        ConsultDoctorID = ISNULL(@ConsultDoctorID, ''),
-        PrimaryDoctorName = ISNULL(@PrimaryDoctorName, ''),
-        PrimaryDoctorID = ISNULL(@PrimaryDoctorID, '')
+        AttendDoctorName = @AttendDoctorName,
+        AttendDoctorID = @AttendDoctorID,
+        ReferDoctorName = @ReferDoctorName,
+        ReferDoctorID = @ReferDoctorID,
+        ConsultDoctorName = @ConsultDoctorName,
+        ConsultDoctorID = @ConsultDoctorID,
+        PrimaryDoctorName = @PrimaryDoctorName,
+        PrimaryDoctorID = @PrimaryDoctorID
     WHERE FacilityID = @FacilityID AND PatientMRN = @PatientMRN AND PatientAccount = @PatientAccount;
 GO
 
@@ -679,14 +679,14 @@ AS
         PatientLocation = @PatientLocation,
         PatientRoom = @PatientRoom,
         PatientClass = @PatientClass,
-        AttendDoctorName = ISNULL(@AttendDoctorName, ''),
-        AttendDoctorID = ISNULL(@AttendDoctorID, ''),
-        ReferDoctorName = ISNULL(@ReferDoctorName, ''),
-        ReferDoctorID = ISNULL(@ReferDoctorID, ''),
-        ConsultDoctorName = ISNULL(@ConsultDoctorName, ''),
-        ConsultDoctorID = ISNULL(@ConsultDoctorID, ''),
-        PrimaryDoctorName = ISNULL(@PrimaryDoctorName, ''),
-        PrimaryDoctorID = ISNULL(@PrimaryDoctorID, '')
+        AttendDoctorName = @AttendDoctorName,
+        AttendDoctorID = @AttendDoctorID,
+        ReferDoctorName = @ReferDoctorName,
+        ReferDoctorID = @ReferDoctorID,
+        ConsultDoctorName = @ConsultDoctorName,
+        ConsultDoctorID = @ConsultDoctorID,
+        PrimaryDoctorName = @PrimaryDoctorName,
+        PrimaryDoctorID = @PrimaryDoctorID
     WHERE FacilityID = @FacilityID AND PatientMRN = @MergeMRN;
 GO
 

@@ -139,14 +139,13 @@ namespace NORVEZA
                 this.Password = PasswordEncryption.DecryptString(EncryptionString, config.AppSettings.Settings[PELTETIX_QUEUE_PASSWORD].Value);
             }
 
-            // Built as text and then parsed by SqlConnectionStringBuilder, so a value containing
-            // ';' or '=' changes how the string is read.
-            this.DBConnectString = "Data Source =" + HostName + "\\" + InstanceName +
-                                   ";Database = " + DatabaseName +
-                                   ";UID = " + UserName +
-                                   ";PWD = " + Password;
-
-            this.dbConnectBuilder = new SqlConnectionStringBuilder(this.DBConnectString);
+            // Each value is set on the builder, so a value containing ';' or '=' stays whole.
+            this.dbConnectBuilder = new SqlConnectionStringBuilder();
+            this.dbConnectBuilder.DataSource = HostName + "\\" + InstanceName;
+            this.dbConnectBuilder.InitialCatalog = DatabaseName;
+            this.dbConnectBuilder.UserID = UserName;
+            this.dbConnectBuilder.Password = Password;
+            this.DBConnectString = this.dbConnectBuilder.ConnectionString;
         }
 
         //
@@ -258,8 +257,7 @@ namespace NORVEZA
 
                         LogMessage(Message);
                         LogSqlExceptionMessage("Database.get_Connection", ex);
-                        // Callers must check for null; the commands below pass the result straight
-                        // to SqlCommand.
+                        // Callers must check for null, as the commands below do.
                         return null;
                     }
                 }
@@ -284,10 +282,14 @@ namespace NORVEZA
         /// </returns>
         public SqlDataReader Select(string sql, SqlParameter[] parms, CommandType commandType)
         {
-            // Only SqlException is caught; a null connection from Connection surfaces as
-            // InvalidOperationException when the command runs.
+            // Only SqlException is caught; a connection that cannot be opened returns null.
             try
             {
+                if (this.Connection == null)
+                {
+                    return null;
+                }
+
                 // connection always remains open at this point
                 using (var cmd = new SqlCommand(sql, this.Connection))
                 {
@@ -328,10 +330,15 @@ namespace NORVEZA
         /// </returns>
         public int ExecuteScaler(string sql, SqlParameter[] parms, CommandType commandType)
         {
-            // Returns -1 both for a database NULL and for a SqlException, so a real -1 result
-            // cannot be told apart.
+            // Returns -1 for a database NULL, a SqlException and a connection that cannot be
+            // opened, so a real -1 result cannot be told apart.
             try
             {
+                if (this.Connection == null)
+                {
+                    return -1;
+                }
+
                 // connection always remains open at this point
                 using (var cmd = new SqlCommand(sql, this.Connection))
                 {
@@ -383,10 +390,15 @@ namespace NORVEZA
                            SqlParameter[] parms,
                            CommandType commandType)
         {
-            // Returns the affected row count, or -1 on SqlException; SET NOCOUNT ON in the
-            // statement also yields -1.
+            // Returns the affected row count, or -1 on SqlException or a connection that cannot
+            // be opened; SET NOCOUNT ON in the statement also yields -1.
             try
             {
+                if (this.Connection == null)
+                {
+                    return -1;
+                }
+
                 using (SqlCommand cmd = new SqlCommand(sql, this.Connection))
                 {
                        cmd.CommandType = commandType;

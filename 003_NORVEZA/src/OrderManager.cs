@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
+using System.Globalization;
 using System.Text;
 
 namespace NORVEZA
@@ -670,8 +671,8 @@ namespace NORVEZA
             // written into the SQL text in FORMAT_DATETIME form, with milliseconds, rather than
             // sent as parameters. If the request leaves both at their default values, only rows
             // scheduled at exactly that moment match.
-            String sLatestScheduledTime = searchRequest.LatestScheduledTime.ToString(FORMAT_DATETIME);
-            String sEarliestScheduledTime = searchRequest.EarliestScheduledTime.ToString(FORMAT_DATETIME);
+            String sLatestScheduledTime = searchRequest.LatestScheduledTime.ToString(FORMAT_DATETIME, CultureInfo.InvariantCulture);
+            String sEarliestScheduledTime = searchRequest.EarliestScheduledTime.ToString(FORMAT_DATETIME, CultureInfo.InvariantCulture);
 
             builder.AppendFormat(" AND  ScheduledTime >= Convert(varchar,'{0}',120) AND ScheduledTime <=  Convert(varchar,'{1}',120)", sEarliestScheduledTime, sLatestScheduledTime);
             // Modality is filtered when the request names one; ANY leaves it out. It is compared

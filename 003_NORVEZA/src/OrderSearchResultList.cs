@@ -46,8 +46,9 @@ namespace NORVEZA
 			}
 			set 
 			{
+				_al.Clear();
 				foreach(Order o in value)
-					_al.Add(o);
+					AddOrder(o);
 			}
 		}
 

@@ -361,10 +361,6 @@ namespace NORVEZA
 
                 using (SqlDataReader reader = dbManager.dataBase.Select(SQL_SelectPatientByName, paramater, CommandType.StoredProcedure))
                 {
-                    // Determine whether there was a list of results that was not returned
-                    if (reader.RecordsAffected == MaxRecords)
-                        searchResult.InComplete = true;
-
                     // NOTE: The reader does not have a count property but completed when no more records are read
                     while ((reader.Read()) && (patientCount < MaxRecords))
                     {
@@ -373,6 +369,10 @@ namespace NORVEZA
                         patientList.Add(GetPatientFromReader(reader));
                         patientCount++;
                     }
+
+                    // Determine whether there was a list of results that was not returned
+                    if (patientCount == MaxRecords)
+                        searchResult.InComplete = true;
                 }
 
                 // Convert the list of patients to the array return type
@@ -594,14 +594,14 @@ namespace NORVEZA
             patient.PatientRoom = Utility.GetString(reader, reader.GetOrdinal("PatientRoom"));
 
             // Doctor name and ID segment
-            patient.AttendDoctorID = reader.GetString(reader.GetOrdinal("AttendDoctorID"));
-            patient.AttendDoctorName = reader.GetString(reader.GetOrdinal("AttendDoctorName"));
-            patient.ReferDoctorID = reader.GetString(reader.GetOrdinal("ReferDoctorID"));
-            patient.ReferDoctorName = reader.GetString(reader.GetOrdinal("ReferDoctorName"));
-            patient.ConsultDoctorID = reader.GetString(reader.GetOrdinal("ConsultDoctorID"));
-            patient.ConsultDoctorName = reader.GetString(reader.GetOrdinal("ConsultDoctorName"));
-            patient.PrimaryDoctorID = reader.GetString(reader.GetOrdinal("PrimaryDoctorID"));
-            patient.PrimaryDoctorName = reader.GetString(reader.GetOrdinal("PrimaryDoctorName"));
+            patient.AttendDoctorID = Utility.GetString(reader, reader.GetOrdinal("AttendDoctorID"));
+            patient.AttendDoctorName = Utility.GetString(reader, reader.GetOrdinal("AttendDoctorName"));
+            patient.ReferDoctorID = Utility.GetString(reader, reader.GetOrdinal("ReferDoctorID"));
+            patient.ReferDoctorName = Utility.GetString(reader, reader.GetOrdinal("ReferDoctorName"));
+            patient.ConsultDoctorID = Utility.GetString(reader, reader.GetOrdinal("ConsultDoctorID"));
+            patient.ConsultDoctorName = Utility.GetString(reader, reader.GetOrdinal("ConsultDoctorName"));
+            patient.PrimaryDoctorID = Utility.GetString(reader, reader.GetOrdinal("PrimaryDoctorID"));
+            patient.PrimaryDoctorName = Utility.GetString(reader, reader.GetOrdinal("PrimaryDoctorName"));
 
             return patient;
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Text;
 
 namespace NORVEZA 
@@ -876,7 +877,7 @@ namespace NORVEZA
             // not as parameters. Both bounds are always applied, so the request must set both.
             // With default DateTime values the range collapses to a single instant and matches
             // almost nothing.
-            buffer.AppendFormat(" AND  ScheduledTime >= Convert(varchar,'{0}',120) AND ScheduledTime <=  Convert(varchar,'{1}',120)",  searchRequest.EarliestScheduledTime.ToString( FORMAT_DATETIME),  searchRequest.LatestScheduledTime.ToString( FORMAT_DATETIME));
+            buffer.AppendFormat(" AND  ScheduledTime >= Convert(varchar,'{0}',120) AND ScheduledTime <=  Convert(varchar,'{1}',120)",  searchRequest.EarliestScheduledTime.ToString( FORMAT_DATETIME, CultureInfo.InvariantCulture),  searchRequest.LatestScheduledTime.ToString( FORMAT_DATETIME, CultureInfo.InvariantCulture));
  
             // Modality is filtered when the request names one (ANY leaves it out) and is written
             // into the text as its ToString() name, not as a parameter.

@@ -247,13 +247,14 @@ namespace NORVEZA
 				// not reach the list. An item that is not a Result makes the conversion throw.
 				return (Result[])_al.ToArray(typeof(Result));
 			}
-			// The setter appends to the existing items rather than replacing them, and it ignores
-			// the capacity, so InComplete is not set here. A null value throws on enumeration.
+			// The setter replaces the existing items and adds through AddResult, so the capacity
+			// holds and sets InComplete. A null value throws on enumeration.
 			set
 			{
+				_al.Clear();
 				foreach(Result rsr in value)
 				{
-					_al.Add(rsr);
+					AddResult(rsr);
 				}
 			}
 		}

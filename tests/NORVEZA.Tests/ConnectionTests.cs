@@ -29,6 +29,10 @@ namespace NORVEZA.Tests
             {
                 Assert.Equal(1, run.Manager.DBManagerStatus);
                 Assert.Null(run.Manager.orderManager);
+                Database unopened = run.Manager.dataBase;
+                Assert.Null(unopened.Select("SELECT * FROM Orders", null, System.Data.CommandType.Text));
+                Assert.Equal(-1, unopened.ExecuteScaler("SELECT COUNT(*) FROM Orders", null, System.Data.CommandType.Text));
+                Assert.Equal(-1, unopened.Execute("DELETE FROM Orders", null, System.Data.CommandType.Text));
                 File.Delete(run.ConfigPath);
                 Assert.Equal(1, run.Connect().DBManagerStatus);
             }

@@ -73,8 +73,10 @@ namespace NORVEZA.Tests
             patients.CreatePatient(db, NewPatient("Mrn-3", "Dorr", "Ann", "WARD B"));
             patients.CreatePatient(db, NewPatient("Mrn-4", "Doe", "Jim", "ER", "FAC2"));
 
-            Assert.Single(patients.SelectPatientByName(db, "FAC", "Doe", "", 1, false).Patients);
-            Assert.Equal(2, patients.SelectPatientByName(db, "FAC", "doe", null, 10, false).Patients.Length);
+            PatientSearchResultList cut = patients.SelectPatientByName(db, "FAC", "Doe", "", 1, false);
+            Assert.Equal((1, true), (cut.Patients.Length, cut.InComplete));
+            PatientSearchResultList whole = patients.SelectPatientByName(db, "FAC", "doe", null, 10, false);
+            Assert.Equal((2, false), (whole.Patients.Length, whole.InComplete));
             Assert.Equal(3, patients.SelectPatientByName(db, "FAC", "Do*", "", 10, false).Patients.Length);
             Assert.Equal("Jane", patients.SelectPatientByName(db, "FAC", "Doe", "Ja*", 10, false).Patients.Single().PatientFirstName);
             Assert.Equal(3, patients.SelectPatientByFacilityID(db, "FAC", false).Patients.Length);
