@@ -188,14 +188,16 @@ namespace GalbeLio.TCPUtility
              return key;
         }
 
+        /// <summary>
+        /// The IV comes from the system's cryptographic generator; the seed is not used.
+        /// </summary>
         public static byte[] MakeIV(int seed)
         {
-            Random rand = new Random(seed);
             byte[] bytes = new byte[16];
 
-            for (int i = 0; i < bytes.Length; i++)
+            using (RandomNumberGenerator rand = RandomNumberGenerator.Create())
             {
-                bytes[i] = (byte)rand.Next(256);
+                rand.GetBytes(bytes);
             }
             return bytes;
         }
@@ -246,7 +248,7 @@ namespace GalbeLio.TCPUtility
 
         public static string DecryptHexString(string hex, byte[] iv, byte[] key)
         {
-            if ((hex.Length & 1) != 0)
+            if (hex.Length == 0 || (hex.Length & 1) != 0)
             {
                 return "";
             }
@@ -285,7 +287,7 @@ namespace GalbeLio.TCPUtility
                 }
                 else
                 {
-                    break;
+                    return "";
                 }
                 b <<= 4;
                 if (hexPos < hex.Length)
@@ -305,7 +307,7 @@ namespace GalbeLio.TCPUtility
                     }
                     else
                     {
-                        break;
+                        return "";
                     }
                 }
                 bytes[idx] = b;

@@ -185,7 +185,7 @@ namespace GalbeLio.TCPUtility
             if (encryptionKey != null)
             {
                 /* read the encryption header */
-                int bytesRead = stm.Read(encryptedData, 0, 256);
+                int bytesRead = ReadRecord(stm, encryptedData, 256);
                 if (bytesRead != 256)
                 {
                     showMsg.DisplayMessage(string.Format("Expected 256 bytes for encryption header, got {0}", (object)bytesRead));
@@ -247,7 +247,7 @@ namespace GalbeLio.TCPUtility
                     {
                         if (extended)
                         {
-                            bytesRead = stm.Read(encryptedData, 0, 512);
+                            bytesRead = ReadRecord(stm, encryptedData, 512);
                             if (bytesRead != 512)
                             {
                                 showMsg.DisplayMessage(string.Format("Expected 512 bytes, got {0}", (object)bytesRead));
@@ -262,7 +262,7 @@ namespace GalbeLio.TCPUtility
                         else
                         {
 
-                            bytesRead = stm.Read(encryptedData, 0, 256);
+                            bytesRead = ReadRecord(stm, encryptedData, 256);
                             if (bytesRead != 256)
                             {
                                 showMsg.DisplayMessage(string.Format("Expected 256 bytes, got {0}", (object)bytesRead));
@@ -283,7 +283,7 @@ namespace GalbeLio.TCPUtility
                 {
                     if (extended)
                     {
-                        int bytesRead = stm.Read(encryptedData, 0, 512);
+                        int bytesRead = ReadRecord(stm, encryptedData, 512);
                         if (bytesRead != 512)
                         {
                             showMsg.DisplayMessage(string.Format("Expected 512 bytes, got {0}", (object)bytesRead));
@@ -294,7 +294,7 @@ namespace GalbeLio.TCPUtility
                     }
                     else
                     {
-                        int bytesRead = stm.Read(encryptedData, 0, 256);
+                        int bytesRead = ReadRecord(stm, encryptedData, 256);
                         if (bytesRead != 256)
                         {
                             showMsg.DisplayMessage(string.Format("Expected 256 bytes, got {0}", (object)bytesRead));
@@ -325,6 +325,21 @@ namespace GalbeLio.TCPUtility
             stm.Write(bytes,0,bytes.Length);
             tcpclnt.Close();
             return 0;
+        }
+
+        /// <summary>
+        /// Reads until count bytes are in or the server closes, since the network may split a
+        /// record; returns the number of bytes read.
+        /// </summary>
+        static int ReadRecord(Stream stm, byte[] buffer, int count)
+        {
+            int total = 0;
+            int n;
+            while (total < count && (n = stm.Read(buffer, total, count - total)) > 0)
+            {
+                total += n;
+            }
+            return total;
         }
     }
 }

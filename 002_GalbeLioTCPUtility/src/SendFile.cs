@@ -47,11 +47,11 @@ namespace GalbeLio.TCPUtility
             Stream stm = tcpclnt.GetStream();
 
             stm.Write(bytes, 0, bytes.Length);
-            stm.Read(bytes, 0, bytes.Length);
+            int count = stm.Read(bytes, 0, bytes.Length);
 
             byte respBits = bytes[15];
 
-            if (bytes[0] != (byte)'I')
+            if (count != 16 || bytes[0] != (byte)'I')
             {
                 tcpclnt.Close();
                 showMsg.DisplayMessage("Invalid first response from server");
@@ -98,7 +98,7 @@ namespace GalbeLio.TCPUtility
             int respLen = (int)((fileSize+blocksize-1) / blocksize * blocksize);
 
             stm.Write(bytes, 0, bytes.Length);
-            int count = stm.Read(bytes, 0, bytes.Length);
+            count = stm.Read(bytes, 0, bytes.Length);
             if (count != 16)
             {
                 tcpclnt.Close();

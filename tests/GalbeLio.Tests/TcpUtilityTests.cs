@@ -85,6 +85,51 @@ namespace GalbeLio.Tests
         }
     }
 
+    /// <summary>
+    /// Passes the host's bytes on to one client in 100-byte pieces, as a real link may split them.
+    /// </summary>
+    internal sealed class SplittingLink : IDisposable
+    {
+        readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+
+        public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
+
+        public SplittingLink(int hostPort)
+        {
+            listener.Start();
+            new Thread(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                using (TcpClient host = new TcpClient("127.0.0.1", hostPort))
+                {
+                    new Thread(() => Pump(client.GetStream(), host.GetStream(), 4096, 0)) { IsBackground = true }.Start();
+                    Pump(host.GetStream(), client.GetStream(), 100, 20);
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        static void Pump(Stream from, Stream to, int piece, int pause)
+        {
+            byte[] b = new byte[piece];
+            try
+            {
+                for (int n; (n = from.Read(b, 0, b.Length)) > 0; Thread.Sleep(pause))
+                    to.Write(b, 0, n);
+            }
+            catch (IOException)
+            {
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Stop();
+        }
+    }
+
     public class TcpUtilityTests : IDisposable
     {
         class Messages : IShowMessage
@@ -135,6 +180,25 @@ namespace GalbeLio.Tests
             }
         }
 
+        [Fact]
+        public void SendFileStopsWhenTheHostClosesWithoutAnswer()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                using (TcpClient c = listener.AcceptTcpClient()) c.GetStream().Read(new byte[16], 0, 16);
+            }) { IsBackground = true }.Start();
+            try
+            {
+                Assert.Equal(-2, SendFile.Send("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, new byte[300], messages));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
         [Theory]
         [InlineData(false, null)]
         [InlineData(true, null)]
@@ -156,8 +220,9 @@ namespace GalbeLio.Tests
             List<byte[]> received = new List<byte[]>();
 
             using (TransferHost host = new TransferHost(hostDir, "cart key 7", recordsDir))
+            using (SplittingLink link = new SplittingLink(host.Port))
             {
-                int result = ReceiveOrders.Receive("127.0.0.1", host.Port, extended, password, (sequence, bytes, offset, length) =>
+                int result = ReceiveOrders.Receive("127.0.0.1", link.Port, extended, password, (sequence, bytes, offset, length) =>
                 {
                     Assert.Equal(received.Count, sequence);
                     received.Add(bytes.Skip(offset).Take(length).ToArray());
@@ -210,6 +275,8 @@ namespace GalbeLio.Tests
             Assert.Equal(text, EncryptDecrypt.DecryptHexString(hex, iv, key));
             Assert.Equal(text, EncryptDecrypt.DecryptHexString(hex.ToLowerInvariant(), iv, key));
             Assert.NotEqual(text, EncryptDecrypt.DecryptHexString(hex, iv, EncryptDecrypt.InitChannelProtocol("cart passwore")));
+            Assert.Equal("", EncryptDecrypt.DecryptHexString(EncryptDecrypt.EncryptHexString("", iv, key), iv, key));
+            Assert.NotEqual(iv, EncryptDecrypt.MakeIV(42));
         }
     }
 }
