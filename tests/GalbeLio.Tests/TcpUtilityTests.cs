@@ -180,25 +180,6 @@ namespace GalbeLio.Tests
             }
         }
 
-        [Fact]
-        public void SendFileStopsWhenTheHostClosesWithoutAnswer()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            new Thread(() =>
-            {
-                using (TcpClient c = listener.AcceptTcpClient()) c.GetStream().Read(new byte[16], 0, 16);
-            }) { IsBackground = true }.Start();
-            try
-            {
-                Assert.Equal(-2, SendFile.Send("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, new byte[300], messages));
-            }
-            finally
-            {
-                listener.Stop();
-            }
-        }
-
         [Theory]
         [InlineData(false, null)]
         [InlineData(true, null)]

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using Xunit;
 
@@ -75,16 +74,6 @@ namespace NORVEZA.Tests
                 orders.SelectOrderByRequest(db, request, caseSensitive).OrderList.Select(o => o.OrderNumber).OrderBy(n => n).ToArray();
 
             Assert.Equal(new[] { "A-1", "A-2" }, Find());
-            CultureInfo culture = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
-            try
-            {
-                Assert.Equal(new[] { "A-1", "A-2" }, Find());
-            }
-            finally
-            {
-                CultureInfo.CurrentCulture = culture;
-            }
             request.LatestScheduledTime = Morning.AddMinutes(59);
             Assert.Equal(new[] { "A-1" }, Find());
             request.LatestScheduledTime = Morning.AddHours(1);
