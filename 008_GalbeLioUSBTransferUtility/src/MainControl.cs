@@ -73,6 +73,7 @@ namespace GalbeLio.USBTransferUtility
             // The drive is recorded before scanning, so a scan failure still leaves it current and
             // a later disconnect still clears it.
             _currentDrive = drive;
+            syncBtn.Enabled = false;
 
             try
             {
@@ -216,12 +217,14 @@ namespace GalbeLio.USBTransferUtility
             if (cmo.IsEliLink)
                 return;
 
-            ConfigurationForm frm = new ConfigurationForm((Control)this);
-            frm.PopulateControls(cmo);
-            if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+            using (ConfigurationForm frm = new ConfigurationForm((Control)this))
             {
-                cmo = frm.GetConfiguration();
-                cmo.SaveToXml();
+                frm.PopulateControls(cmo);
+                if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                {
+                    cmo = frm.GetConfiguration();
+                    cmo.SaveToXml();
+                }
             }
         }
 
@@ -282,14 +285,18 @@ namespace GalbeLio.USBTransferUtility
                 // aborts the sync.
                 if (!cmo.GetConfiguration() || (!cmo.IsEliLink && (cmo.HostAddr.Length < 1 || cmo.PortNumber < 1)))
                 {
-                    ConfigurationForm frm = new ConfigurationForm((Control)this);
-                    if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                    using (ConfigurationForm frm = new ConfigurationForm((Control)this))
                     {
-                        cmo = frm.GetConfiguration();
-                        cmo.SaveToXml();
+                        // What was read, or the defaults, is shown for the user to complete.
+                        frm.PopulateControls(cmo);
+                        if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                        {
+                            cmo = frm.GetConfiguration();
+                            cmo.SaveToXml();
+                        }
+                        else
+                            return;
                     }
-                    else
-                        return;
                 }
 
                 // EliLink configurations skip the host/port check but cannot send unless network

@@ -42,8 +42,12 @@ namespace GalbeLio.USBTransferUtility
                 if (process.Id != current.Id)
                 {
                     // Matching on executable path as well as process name ignores unrelated
-                    // programs that share the name.
-                    if (process.MainModule.FileName == current.MainModule.FileName)
+                    // programs that share the name. Another user's process, whose module cannot
+                    // be read, is passed over.
+                    string fileName;
+                    try { fileName = process.MainModule.FileName; }
+                    catch (System.ComponentModel.Win32Exception) { continue; }
+                    if (fileName == current.MainModule.FileName)
                     {
                         if (process.MainWindowHandle != IntPtr.Zero)
                         {
@@ -117,7 +121,10 @@ namespace GalbeLio.USBTransferUtility
             String currentProcessName = currentProcess.ProcessName;
             Process[] processesByName = Process.GetProcessesByName(currentProcessName);
             if (processesByName.Length > 1)
+            {
                 Application.ExitThread();
+                return;
+            }
 
 
             _f1 = new Form1();

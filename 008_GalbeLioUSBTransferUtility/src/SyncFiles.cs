@@ -31,6 +31,7 @@ namespace GalbeLio.USBTransferUtility
 			int fileno = 0;
 			if (cnt > 0)
 			{
+				TcpClient aClient = null;
 				try
 				{
 					showMsg.DisplayMessage(
@@ -38,7 +39,7 @@ namespace GalbeLio.USBTransferUtility
 					Byte[] aBuff = new Byte[16];
 					Byte[] bBuff = new Byte[16];
 
-					TcpClient aClient = new TcpClient();
+					aClient = new TcpClient();
 					aClient.Connect(ipAddr, port);
 					Stream stream = aClient.GetStream();
 
@@ -75,6 +76,7 @@ namespace GalbeLio.USBTransferUtility
 					{
 						showMsg.DisplayMessage(
 							"Invalid first response from server");
+						aClient.Close();
 						return false;
 					}
 
@@ -179,6 +181,8 @@ namespace GalbeLio.USBTransferUtility
 				catch (Exception ex)
 				{
 					logger.DisplayTaggedErrorMessage(LogCategory.Warning, "NetworkError", ex);
+					if (aClient != null)
+						aClient.Close();
 				}
 
 				// Reached even after a connection failure, so the summary reports the partial

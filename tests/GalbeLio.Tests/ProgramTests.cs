@@ -178,6 +178,21 @@ namespace GalbeLio.Tests
         }
 
         [Fact]
+        public void SyncShowsTheStoredSettingsWhenTheHostIsMissing()
+        {
+            new Configuration { HostAddr = "", PortNumber = 6001, EncryptionPassword = "old" }.SaveToXml();
+            Start();
+            object[] shown = null;
+            WhenModal(dialog =>
+            {
+                ConfigurationControl settings = Settings(dialog);
+                shown = new object[] { settings.HostAddr, settings.PortNumber, settings.EncryptionPassword };
+            });
+            Sync();
+            Assert.Equal(new object[] { "", 6001, "old" }, shown);
+        }
+
+        [Fact]
         public void SyncStopsOnAKeyMismatch()
         {
             using (TransferHost host = new TransferHost(Path.Combine(Work, "host"), "pw"))
