@@ -17,6 +17,11 @@ namespace GalbeLio.UIControls
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                if (_brush != null) _brush.Dispose();
+                _sf.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -170,6 +170,7 @@ namespace GalbeLio.UIControls
        set
        {
          _color = value;
+         if (_brush != null) _brush.Dispose();
          _brush = new SolidBrush(_color);
        }
      }

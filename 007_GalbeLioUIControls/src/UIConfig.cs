@@ -186,9 +186,9 @@ namespace GalbeLio.UIControls
             }
             catch { }
 
-            // The assembly is the one that defines the runtime type. In a subclass from another
-            // assembly, the icon resource is looked up there rather than here.
-            System.Reflection.Assembly asm = System.Reflection.Assembly.GetAssembly(GetType());
+            // The icon is embedded in this assembly, so a subclass from another assembly finds it
+            // here too.
+            System.Reflection.Assembly asm = System.Reflection.Assembly.GetAssembly(typeof(UIConfig));
             try
             {
                 // GetManifestResourceStream returns null when the resource name is missing. The

@@ -148,9 +148,10 @@ namespace GalbeLio.UIControls
             }
 
             int i = 0;
-            // Each field allows at most two characters, so hours stop at 99; an empty field fails
+            // Hours may take as many digits as SetTime shows, up to what an int of milliseconds
+            // holds (595); minutes and seconds allow at most two characters. An empty field fails
             // to parse.
-            if (aHMS[i].Length > 2 || !int.TryParse(aHMS[i], out h))
+            if (!int.TryParse(aHMS[i], out h) || h >= int.MaxValue / _msInOneHour)
             {
                 if (restoreOrig)
                 {

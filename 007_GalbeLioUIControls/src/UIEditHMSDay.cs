@@ -134,14 +134,15 @@ namespace GalbeLio.UIControls
     }
 
     /// <summary>
-    /// An empty field is left empty, and only values above the limit are clamped, matching GetTime.
+    /// An empty field, or one that does not parse, is left as it is, and only values above the
+    /// limit are clamped, matching GetTime.
     /// </summary>
     private void hrTB_Leave(object sender, EventArgs e)
     {
       if (hrTB.Text.Length > 0)
       {
-        int hr = int.Parse(hrTB.Text);
-        if (hr > 23)
+        int hr;
+        if (int.TryParse(hrTB.Text, out hr) && hr > 23)
         {
           hr = 23;
           hrTB.Text = hr.ToString();
@@ -153,8 +154,8 @@ namespace GalbeLio.UIControls
     {
       if (minTB.Text.Length > 0)
       {
-        int hr = int.Parse(minTB.Text);
-        if (hr > 59)
+        int hr;
+        if (int.TryParse(minTB.Text, out hr) && hr > 59)
         {
           hr = 59;
           minTB.Text = hr.ToString();
@@ -166,8 +167,8 @@ namespace GalbeLio.UIControls
     {
       if (secTB.Text.Length > 0)
       {
-        int hr = int.Parse(secTB.Text);
-        if (hr > 59)
+        int hr;
+        if (int.TryParse(secTB.Text, out hr) && hr > 59)
         {
           hr = 59;
           secTB.Text = hr.ToString();
@@ -182,8 +183,8 @@ namespace GalbeLio.UIControls
     {
       if (dayTB.Text.Length > 0)
       {
-        int day = int.Parse(dayTB.Text);
-        if (day == 0)
+        int day;
+        if (int.TryParse(dayTB.Text, out day) && day == 0)
         {
           day = 1;
           dayTB.Text = day.ToString();

@@ -480,6 +480,11 @@ namespace GalbeLio.UIControls
             {
                 this.WindowState = _stateBeforeMinimized;
             }
+            // In the cover mode the base form restores itself; the tracked state follows it.
+            else if (_coverTaskBarWhenMaximized && _windowState == FormWindowState.Minimized && base.WindowState != FormWindowState.Minimized)
+            {
+                this.WindowState = base.WindowState;
+            }
         }
     }
 }

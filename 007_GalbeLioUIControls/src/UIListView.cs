@@ -49,8 +49,8 @@ namespace GalbeLio.UIControls
 
         public void SetSingleSelection(int index)
         {
-            // Other items that are already selected stay selected unless MultiSelect is off. An
-            // index outside Items throws.
+            // Other selected items are cleared first. An index outside Items throws.
+            SelectedItems.Clear();
             Items[index].Selected = true;
         }
     }

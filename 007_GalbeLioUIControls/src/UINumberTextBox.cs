@@ -96,7 +96,8 @@ namespace GalbeLio.UIControls
                 if (double.TryParse(Text, out d))
                 {
                     d *= _format.Divisor;
-                    return (int)d;
+                    // Rounding off the binary error first keeps "1.15" with Divisor 100 at 115.
+                    return (int)Math.Round(d, 9);
                 }
                 else
                 {

@@ -99,7 +99,7 @@ namespace GalbeLio.UIControls
             using (Graphics gr = CreateGraphics())
             {
                 stringAreaWidthAvailable = ClientRectangle.Width - 2 * frameInsetPixels - 2 * borderPenWidth - 2 * textInsetPixels;
-                GetDimensions(stringAreaWidthAvailable, gr, out lWidth, out rWidth, out th);
+                GetDimensions(leftText, stringAreaWidthAvailable, gr, out lWidth, out rWidth, out th);
 
                 SizeF sz = gr.MeasureString(leftText, _font, lWidth);
                 // Adds 0.5 before truncating to round the measured height, then the same frame,
@@ -120,7 +120,7 @@ namespace GalbeLio.UIControls
         /// RighTextPercentage of w, then the left text gets what remains; returns true only when
         /// the left text had to be cut.
         /// </summary>
-        private bool GetDimensions(int w, Graphics gr, out int lWidth, out int rWidth, out float th)
+        private bool GetDimensions(string leftText, int w, Graphics gr, out int lWidth, out int rWidth, out float th)
         {
             // string dimensions, including an extra 1 to account for rounding
 
@@ -128,9 +128,9 @@ namespace GalbeLio.UIControls
             lWidth = rWidth = 0;
             th = 0.0f;
 
-            if (!string.IsNullOrEmpty(Text))
+            if (!string.IsNullOrEmpty(leftText))
             {
-                SizeF sf = gr.MeasureString(Text, _font);
+                SizeF sf = gr.MeasureString(leftText, _font);
                 lWidth = 1 + (int)(sf.Width + 0.5f);
                 th = sf.Height;
             }
@@ -197,7 +197,7 @@ namespace GalbeLio.UIControls
                     int y = ir.Y + textInsetPixels;
                     int w = ir.Width - 2 * textInsetPixels;
 
-                    GetDimensions(w, e.Graphics, out lWidth, out rWidth, out th);
+                    GetDimensions(Text, w, e.Graphics, out lWidth, out rWidth, out th);
                     // For single-row text the height is clamped to one line so the text is not
                     // wrapped onto a second row.
                     float h = ir.Height - textInsetPixels; // give room at the bottom to avoid cropping

@@ -13,6 +13,11 @@ namespace GalbeLio.UIControls
 			{
 				components.Dispose();
 			}
+			if (disposing && _trimBrush != null)
+			{
+				_trimBrush.Dispose();
+				_titleBrush.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 

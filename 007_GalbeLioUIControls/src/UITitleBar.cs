@@ -336,9 +336,11 @@ namespace GalbeLio.UIControls
 			restoreBtn.FlatAppearance.MouseDownBackColor = cfg.PribezaBlueGradientLight;
 			restoreBtn.FlatAppearance.MouseOverBackColor = cfg.PribezaBlueGradientDark;
 
+			if (_trimBrush != null) _trimBrush.Dispose();
 			_trimBrush = new SolidBrush(cfg.TitleBarTrimColor);
 
 			_titleFont = cfg.TitleBarFont;
+			if (_titleBrush != null) _titleBrush.Dispose();
 			_titleBrush = new SolidBrush(cfg.TitleBarFontColor);
 		}
 	}

@@ -113,6 +113,7 @@ namespace GalbeLio.Tests
         [InlineData(1234, 1, "0:00:01")]
         [InlineData(3723000, 1, "1:02:03")]
         [InlineData(5, 10, "0:00:00")]
+        [InlineData(360000000, 1, "100:00:00")]
         [InlineData(null, 1, "")]
         public void DurationShowsHoursMinutesSecondsAndReadsBackTheSameValue(int? value, int scaler, string text)
         {
@@ -131,7 +132,7 @@ namespace GalbeLio.Tests
         [InlineData("1:00:60")]
         [InlineData("1:02")]
         [InlineData("a:00:00")]
-        [InlineData("100:00:00")]
+        [InlineData("596:00:00")]
         public void DurationRefusesBadTextByClearingOrRestoring(string text)
         {
             UIEditDuration edit = new UIEditDuration(_cfg);
@@ -190,6 +191,16 @@ namespace GalbeLio.Tests
             Assert.Equal(((23 * 60 + 59) * 60 + 59) * 1000, edit.GetTime());
             Box(edit, "minTB").Text = "";
             Assert.Null(edit.GetTime());
+
+            // Leaving a field clamps it as GetTime does, and leaves text that does not parse alone.
+            Raise(Box(edit, "hrTB"), "OnLeave", EventArgs.Empty);
+            Assert.Equal("23", Box(edit, "hrTB").Text);
+            foreach (string name in new[] { "dayTB", "hrTB", "minTB", "secTB" })
+            {
+                Box(edit, name).Text = "x";
+                Raise(Box(edit, name), "OnLeave", EventArgs.Empty);
+                Assert.Equal("x", Box(edit, name).Text);
+            }
         }
 
         [Fact]
@@ -233,6 +244,8 @@ namespace GalbeLio.Tests
             Assert.Equal(15, tenths.ParseNumber());
             tenths.Text = "x";
             Assert.Null(tenths.ParseNumber());
+            UINumberTextBox hundredths = new UINumberTextBox(new UINumberTextBox.FormatControl("0.00", 100, true)) { Text = "1.15" };
+            Assert.Equal(115, hundredths.ParseNumber());
         }
 
         [Theory]
@@ -307,6 +320,8 @@ namespace GalbeLio.Tests
                 Assert.False(drawn(100, 194, _cfg.PribezaBlue));
                 Assert.True(drawn(100, 194, Color.Red));
             }
+            info.Text = "";
+            Assert.True(info.GetHeightRequired("Doe, John Jacob Jingleheimer Schmidt of Somewhere Far") > oneLine + 10);
         }
 
         [Fact]
@@ -352,6 +367,20 @@ namespace GalbeLio.Tests
             Assert.Equal(new[] { Color.Beige, Color.Maroon }, new[] { date.BackColor, date.ForeColor });
             Assert.Equal(Color.Pink, own.BackColor);
             Assert.NotSame(_cfg.ControlFont, own.Font);
+        }
+
+        [Fact]
+        public void FrameRestoredFromTheTaskbarAfterMinimizingIsNormalAgain()
+        {
+            using (UIFormFrame frame = new UIFormFrame { MinimizeCallback = () => true })
+            {
+                frame.Show();
+                typeof(UIFormFrame).GetMethod("MyMinimizeCallback", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frame, null);
+                Assert.Equal(FormWindowState.Minimized, frame.WindowState);
+                ((Form)frame).WindowState = FormWindowState.Normal;
+                Raise(frame, "OnLocationChanged", EventArgs.Empty);
+                Assert.Equal(FormWindowState.Normal, frame.WindowState);
+            }
         }
 
         [Theory]
