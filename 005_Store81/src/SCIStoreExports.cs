@@ -65,7 +65,13 @@ internal class SCIStoreExports
         {
             return default(DateTime);
         }
-        return DateTime.ParseExact(text, format, CultureInfo.InvariantCulture);
+        DateTime dateOfBirth = DateTime.ParseExact(text, format, CultureInfo.InvariantCulture);
+        // A two-digit year that would put the birth in the future belongs to the century before.
+        if (!format.EndsWith("yyyy") && dateOfBirth > DateTime.Today)
+        {
+            dateOfBirth = dateOfBirth.AddYears(-100);
+        }
+        return dateOfBirth;
     }
 
     internal unsafe static int SCIStore_CreateInstance(void** pInstance)

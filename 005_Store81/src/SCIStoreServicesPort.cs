@@ -513,7 +513,7 @@ namespace Store81 {
         public SCIStoreServicesPort() {
             bool useDefaultCredentialsSetExplicitly = false;
             try {
-                this.Url = "http://203.0.113.10/StoreWS/Store81/SCIStoreServices.asmx";
+                this.Url = "https://203.0.113.10/StoreWS/Store81/SCIStoreServices.asmx";
                 useDefaultCredentialsSetExplicitly = true;
             }
             finally {
