@@ -764,7 +764,15 @@ namespace GalbeLio.ClientEventLog
                     {
                         XmlDocument xDoc = new XmlDocument();
                         xDoc.XmlResolver = null;
-                        xDoc.Load(logFile);
+                        try
+                        {
+                            xDoc.Load(logFile);
+                        }
+                        catch (Exception ex) when (ex is XmlException || ex is IOException)
+                        {
+                            /// a truncated file, or one being rewritten, is passed over as the writer does
+                            continue;
+                        }
                         AddLogEntries(logs, xDoc, maxEntries);
                     }
                 }
