@@ -325,7 +325,7 @@ namespace GalbeLio.ClientEventLog
             nEntry.InsertAfter(nWhen, nEntry.LastChild);
 
             XmlNode nType = xDoc.CreateNode(XmlNodeType.Element, "type", "");
-            nType.InnerText = string.Format("{0}", type.ToString());
+            nType.InnerText = type.ToString();
             nEntry.InsertAfter(nType, nEntry.LastChild);
 
             // Empty optional values get no element at all; the reader turns a missing node back
@@ -710,11 +710,11 @@ namespace GalbeLio.ClientEventLog
                     // Soap nodes are read when present, although this class never writes them.
                     string webServiceName = FormatLogNode(nEntry, "soap/actor");
                     NameValueCollection nvc = null;
-                    XmlNodeList nDetails1 = nEntry.SelectNodes("soap/detail/*");
-                    if (nDetails1.Count > 0)
+                    XmlNodeList nSoapDetails = nEntry.SelectNodes("soap/detail/*");
+                    if (nSoapDetails.Count > 0)
                     {
                         nvc = new NameValueCollection();
-                        foreach (XmlNode n in nDetails1)
+                        foreach (XmlNode n in nSoapDetails)
                         {
                             // Duplicate element names are merged by NameValueCollection into one
                             // key.
@@ -832,12 +832,12 @@ namespace GalbeLio.ClientEventLog
         /// </summary>
         private int GetCurrentLogNumber(DateTime date, string path)
         {
-            List<int> logNumers = GetLogNumbers(date, path);
+            List<int> logNumbers = GetLogNumbers(date, path);
 
             int logNumber = 1;
-            if (logNumers.Count > 0)
+            if (logNumbers.Count > 0)
             {
-                logNumber = logNumers[logNumers.Count - 1];
+                logNumber = logNumbers[logNumbers.Count - 1];
             }
             return logNumber;
         }

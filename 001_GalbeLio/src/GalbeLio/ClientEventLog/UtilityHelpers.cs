@@ -117,11 +117,11 @@ namespace GalbeLio.ClientEventLog {
         /// for example "0A1B...".
         /// </summary>
         public static string Md5String(byte[] bytes) {
-            StringBuilder Result = new StringBuilder();
+            StringBuilder result = new StringBuilder();
             for (int i = 0; i < bytes.Length; i++) {
-                Result.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0:X2}", bytes[i]);
+                result.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0:X2}", bytes[i]);
             }
-            return Result.ToString().ToUpperInvariant();
+            return result.ToString().ToUpperInvariant();
         }
         #endregion MD5
 
@@ -171,9 +171,7 @@ namespace GalbeLio.ClientEventLog {
             // without building a copy.
             if (path.IndexOfAny(invalidPathChars) >= 0 || path.IndexOfAny(invalidFileNameChars) >= 0) {
                 StringBuilder sb = new StringBuilder();
-                char c;
-                foreach (char rc in path) {
-                    c = rc;
+                foreach (char c in path) {
                     if (Contains(invalidPathChars, c) || Contains(invalidFileNameChars, c)) {
                         sb.Append(replacementChar);
                     } else {
