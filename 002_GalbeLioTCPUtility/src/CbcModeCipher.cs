@@ -1,5 +1,4 @@
 using System;
-using System.Security.Cryptography;
 
 namespace GalbeLio.TCPUtility
 {
@@ -9,7 +8,6 @@ namespace GalbeLio.TCPUtility
         public static void CRYPTO_cbc128_encrypt(byte[] inbytes, byte[] outbytes,  UInt32 len, AES_KEY key,byte[] ivec)
         {
             UInt32 n;
-            byte[] ivec2 = ivec;
             int inPos = 0;
             bool firstTime = true;
 
@@ -19,19 +17,18 @@ namespace GalbeLio.TCPUtility
                 {
                     for (n = 0; n < 16; ++n)
                     {
-                        outbytes[inPos + n] = (byte)(inbytes[inPos + n] ^ ivec2[n]);
+                        outbytes[inPos + n] = (byte)(inbytes[inPos + n] ^ ivec[n]);
                     }
                 }
                 else
                 {
                     for (n = 0; n < 16; ++n)
                     {
-                        outbytes[inPos + n] = (byte)(inbytes[inPos + n] ^ outbytes[inPos + n - (1 * 16)]);
+                        outbytes[inPos + n] = (byte)(inbytes[inPos + n] ^ outbytes[inPos + n - 16]);
                     }
                 }
                 AES.AES_encrypt(outbytes, inPos, outbytes, inPos, key);
                 firstTime = false;
-                ivec2 = outbytes;
                 len -= 16;
                 inPos += 16;
             }
@@ -41,22 +38,22 @@ namespace GalbeLio.TCPUtility
                 {
                     for (n = 0; n < 16 && n < len; ++n)
                     {
-                        outbytes[inPos + n] = (byte)(inbytes[inPos + n] ^ ivec2[n]);
+                        outbytes[inPos + n] = (byte)(inbytes[inPos + n] ^ ivec[n]);
                     }
                     for (; n < 16; ++n)
                     {
-                        outbytes[inPos + n] = ivec2[n];
+                        outbytes[inPos + n] = ivec[n];
                     }
                 }
                 else
                 {
                     for (n = 0; n < 16 && n < len; ++n)
                     {
-                        outbytes[inPos + n] = (byte)(inbytes[inPos + n] ^ outbytes[inPos + n - (1 * 16)]);
+                        outbytes[inPos + n] = (byte)(inbytes[inPos + n] ^ outbytes[inPos + n - 16]);
                     }
                     for (; n < 16; ++n)
                     {
-                        outbytes[inPos + n] = outbytes[inPos + n - (1 * 16)];
+                        outbytes[inPos + n] = outbytes[inPos + n - 16];
                     }
                 }
                 AES.AES_encrypt(outbytes, inPos, outbytes, inPos, key);
@@ -76,7 +73,6 @@ namespace GalbeLio.TCPUtility
         public static void CRYPTO_cbc128_decrypt(byte[] inbytes, byte[] outbytes, UInt32 len, AES_KEY key,byte[] ivec)
         {
             UInt32 n;
-            byte[] ivec2 = ivec;
             int inPos = 0;
             bool firstTime = true;
 
@@ -87,14 +83,14 @@ namespace GalbeLio.TCPUtility
                 {
                     for (n = 0; n < 16; ++n)
                     {
-                        outbytes[inPos + n] ^= ivec2[n];
+                        outbytes[inPos + n] ^= ivec[n];
                     }
                 }
                 else
                 {
                     for (n = 0; n < 16; ++n)
                     {
-                        outbytes[inPos + n] ^= inbytes[inPos + n - (1 * 16)];
+                        outbytes[inPos + n] ^= inbytes[inPos + n - 16];
                     }
                 }
                 firstTime = false;
@@ -130,10 +126,10 @@ namespace GalbeLio.TCPUtility
                         }
                         else
                         {
-                            outbytes[inPos + n] = (byte)(tempBlock[n] ^ inbytes[inPos - (1 * 16) + n]);
+                            outbytes[inPos + n] = (byte)(tempBlock[n] ^ inbytes[inPos - 16 + n]);
                         }
 
-                        ivec[n] = (byte)c;
+                        ivec[n] = c;
                     }
                     for (; n < 16; ++n)
                     {

@@ -216,7 +216,7 @@ namespace GalbeLio.TCPUtility
             byte[] bytes = new byte[len];
             for (int i = 0; i < theString.Length; ++i)
             {
-                UInt16 c = (UInt16)theString[i];
+                UInt16 c = theString[i];
                 bytes[i * 2] = (byte)(c >> 8);
                 bytes[i * 2 + 1] = (byte)(c & 0xff);
             }

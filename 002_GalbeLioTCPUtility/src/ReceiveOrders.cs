@@ -188,7 +188,7 @@ namespace GalbeLio.TCPUtility
                 int bytesRead = ReadRecord(stm, encryptedData, 256);
                 if (bytesRead != 256)
                 {
-                    showMsg.DisplayMessage(string.Format("Expected 256 bytes for encryption header, got {0}", (object)bytesRead));
+                    showMsg.DisplayMessage(string.Format("Expected 256 bytes for encryption header, got {0}", bytesRead));
                     tcpclnt.Close();
                     return -9;
                 }
@@ -250,7 +250,7 @@ namespace GalbeLio.TCPUtility
                             bytesRead = ReadRecord(stm, encryptedData, 512);
                             if (bytesRead != 512)
                             {
-                                showMsg.DisplayMessage(string.Format("Expected 512 bytes, got {0}", (object)bytesRead));
+                                showMsg.DisplayMessage(string.Format("Expected 512 bytes, got {0}", bytesRead));
                                 tcpclnt.Close();
                                 return -10;
                             }
@@ -265,7 +265,7 @@ namespace GalbeLio.TCPUtility
                             bytesRead = ReadRecord(stm, encryptedData, 256);
                             if (bytesRead != 256)
                             {
-                                showMsg.DisplayMessage(string.Format("Expected 256 bytes, got {0}", (object)bytesRead));
+                                showMsg.DisplayMessage(string.Format("Expected 256 bytes, got {0}", bytesRead));
                                 tcpclnt.Close();
                                 return -10;
                             }
@@ -286,7 +286,7 @@ namespace GalbeLio.TCPUtility
                         int bytesRead = ReadRecord(stm, encryptedData, 512);
                         if (bytesRead != 512)
                         {
-                            showMsg.DisplayMessage(string.Format("Expected 512 bytes, got {0}", (object)bytesRead));
+                            showMsg.DisplayMessage(string.Format("Expected 512 bytes, got {0}", bytesRead));
                             tcpclnt.Close();
                             return -10;
                         }
@@ -297,7 +297,7 @@ namespace GalbeLio.TCPUtility
                         int bytesRead = ReadRecord(stm, encryptedData, 256);
                         if (bytesRead != 256)
                         {
-                            showMsg.DisplayMessage(string.Format("Expected 256 bytes, got {0}", (object)bytesRead));
+                            showMsg.DisplayMessage(string.Format("Expected 256 bytes, got {0}", bytesRead));
                             tcpclnt.Close();
                             return -10;
                         }
