@@ -103,8 +103,7 @@ namespace NORVEZA
                 map.ExeConfigFilename = configFilePath;
                 // ConfigurationErrorsException from a malformed file is the only exception caught
                 // in this block.
-                Configuration configFile = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-                config = configFile;
+                config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
             }
             catch(ConfigurationErrorsException ex)
             {
@@ -114,16 +113,13 @@ namespace NORVEZA
                 return;
             }
 
-            var appSettings = config.AppSettings;
-            var appKeys = config.AppSettings.Settings;
-
             // A missing key makes the indexer return null, and .Value then throws
             // NullReferenceException out of the constructor.
             this.HostName = config.AppSettings.Settings[PELTETIX_HOST].Value;
             this.InstanceName = config.AppSettings.Settings[PELTETIX_INSTANCE].Value;
             // The key must be decrypted before either password below, since both are decrypted
             // with it.
-            this.EncryptionString = PasswordEncryption.DecryptEKeyString(config.AppSettings.Settings["PELTETIX_ENCRYPTION_KEY"].Value);
+            this.EncryptionString = PasswordEncryption.DecryptEKeyString(config.AppSettings.Settings[PELTETIX_ENCRYPTION_KEY].Value);
 
             // Any type other than GENERIC selects the queue database settings.
             if (dbtype == DatabaseTypes.GENERIC)
@@ -192,8 +188,7 @@ namespace NORVEZA
                 
                 ExeConfigurationFileMap map = new ExeConfigurationFileMap();
                 map.ExeConfigFilename = configFilePath;
-                Configuration configFile = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-                config = configFile;
+                config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
             }
             catch(ConfigurationErrorsException ex)
             {
@@ -202,9 +197,6 @@ namespace NORVEZA
                 this.DBStatus = 1;
                 return;
             }
-
-            var appSettings = config.AppSettings;
-            var appKeys = config.AppSettings.Settings;
 
             this.HostName = config.AppSettings.Settings[PELTETIX_HOST].Value;
             this.InstanceName = config.AppSettings.Settings[PELTETIX_INSTANCE].Value;
@@ -408,8 +400,7 @@ namespace NORVEZA
                         cmd.Parameters.AddRange(parms);
                     }
 
-                     int x = cmd.ExecuteNonQuery();
-                    return x;
+                    return cmd.ExecuteNonQuery();
                 }
             }
 

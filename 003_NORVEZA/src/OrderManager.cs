@@ -82,8 +82,8 @@ namespace NORVEZA
 			try 
 			{
 				SqlParameter[] param = new SqlParameter[2];			
-				param[0] =  dbManager.dataBase.CreateParameter("OrderNumber",orderNumber,64);
-                param[1] = dbManager.dataBase.CreateParameter("OrderStatus", orderStatus, 32);
+				param[0] =  dbManager.dataBase.CreateParameter("OrderNumber",orderNumber,Order.ORDERNUMBER_MAXLEN);
+                param[1] = dbManager.dataBase.CreateParameter("OrderStatus", orderStatus, Order.ORDERSTATUS_MAXLEN);
                 return dbManager.dataBase.Execute(SQL_UpdateOrderStatus, param, CommandType.StoredProcedure);
 			}
 			catch (Exception exception) 
@@ -104,7 +104,7 @@ namespace NORVEZA
 			SqlParameter[] param = new SqlParameter[1];			
 			try 
 			{
-				param[0] =  dbManager.dataBase.CreateParameter("OrderNumber",orderNumber,64);
+				param[0] =  dbManager.dataBase.CreateParameter("OrderNumber",orderNumber,Order.ORDERNUMBER_MAXLEN);
                 return dbManager.dataBase.Execute(SQL_DeleteOrderByOrderNumber, param, CommandType.StoredProcedure);
 			}
 			catch (Exception exception) 
@@ -248,7 +248,7 @@ namespace NORVEZA
 			SqlParameter[] param = new SqlParameter[1];
 			try 
 			{
-				param[0] =  dbManager.dataBase.CreateParameter("OrderNumber",orderNumber,64);
+				param[0] =  dbManager.dataBase.CreateParameter("OrderNumber",orderNumber,Order.ORDERNUMBER_MAXLEN);
                 using (SqlDataReader reader = dbManager.dataBase.Select(SQL_SelectOrderByOrderNumber, param, CommandType.StoredProcedure))
                 {
                     if (!reader.Read())
@@ -364,7 +364,7 @@ namespace NORVEZA
             try
             {
                 StringBuilder builder = new StringBuilder();
-                builder.AppendFormat("SELECT * FROM Orders WHERE ", "25");
+                builder.Append("SELECT * FROM Orders WHERE ");
                 builder.AppendFormat("PatientDOB = '{0}-{1}-{2}'", year, month, day);
 
                 String sqlQuery = builder.ToString();
@@ -494,44 +494,44 @@ namespace NORVEZA
 			
 			// The array size must equal the number of assignments below. A slot left empty would
 			// be a null entry in the array.
-			SqlParameter[] param = new SqlParameter[38];		
-			param[0] =  dbManager.dataBase.CreateParameter("ScratchPad",order.ScratchPad,64);
-			param[1] =  dbManager.dataBase.CreateParameter("EventTypeCode",order.EventTypeCode,32);
-			param[2] =  dbManager.dataBase.CreateParameter("OrderControl",order.OrderControl,32);
+			SqlParameter[] param = new SqlParameter[Order.NUM_ORDER_PARAMETERS];		
+			param[0] =  dbManager.dataBase.CreateParameter("ScratchPad",order.ScratchPad,Order.SCRATCHPAD_MAXLEN);
+			param[1] =  dbManager.dataBase.CreateParameter("EventTypeCode",order.EventTypeCode,Order.EVENTTYPECODE_MAXLEN);
+			param[2] =  dbManager.dataBase.CreateParameter("OrderControl",order.OrderControl,Order.ORDERCONTROL_MAXLEN);
             param[3] = dbManager.dataBase.CreateParameter("MessageTime", order.MessageTime, SqlDbType.DateTime2);
 			param[4] = dbManager.dataBase.CreateParameter("ReceiveTime", order.ReceiveTime, SqlDbType.DateTime2);
-			param[5] =  dbManager.dataBase.CreateParameter("PatientEIN",order.PatientEIN,64);
-			param[6] =  dbManager.dataBase.CreateParameter("PatientMRN",order.PatientMRN,64);
-			param[7] =  dbManager.dataBase.CreateParameter("PatientAccount",order.PatientAccount,64);
-			param[8] =  dbManager.dataBase.CreateParameter("PatientLastName",order.PatientLastName,64);
-			param[9] =  dbManager.dataBase.CreateParameter("PatientFirstName",order.PatientFirstName,64);
-			param[10] =  dbManager.dataBase.CreateParameter("PatientMiddleName",order.PatientMiddleName,64);
+			param[5] =  dbManager.dataBase.CreateParameter("PatientEIN",order.PatientEIN,Order.PATIENTEIN_MAXLEN);
+			param[6] =  dbManager.dataBase.CreateParameter("PatientMRN",order.PatientMRN,Order.PATIENTMRN_MAXLEN);
+			param[7] =  dbManager.dataBase.CreateParameter("PatientAccount",order.PatientAccount,Order.PATIENTACCOUNT_MAXLEN);
+			param[8] =  dbManager.dataBase.CreateParameter("PatientLastName",order.PatientLastName,Order.PATIENTLASTNAME_MAXLEN);
+			param[9] =  dbManager.dataBase.CreateParameter("PatientFirstName",order.PatientFirstName,Order.PATIENTFIRSTNAME_MAXLEN);
+			param[10] =  dbManager.dataBase.CreateParameter("PatientMiddleName",order.PatientMiddleName,Order.PATIENTMIDDLENAME_MAXLEN);
 			param[11] = dbManager.dataBase.CreateParameter("PatientGender",order.PatientGender,SqlDbType.Char);
-			param[12] =  dbManager.dataBase.CreateParameter("PatientRace",order.PatientRace,32);
+			param[12] =  dbManager.dataBase.CreateParameter("PatientRace",order.PatientRace,Order.PATIENTRACE_MAXLEN);
             param[13] = dbManager.dataBase.CreateParameter("PatientDOB", order.PatientDOB, SqlDbType.DateTime2);
 			param[14] = dbManager.dataBase.CreateParameter("PatientClass",order.PatientClass,SqlDbType.Char);
-			param[15] =  dbManager.dataBase.CreateParameter("PatientDiagnosis",order.PatientDiagnosis,64);
-			param[16] =  dbManager.dataBase.CreateParameter("FacilityID",order.FacilityID,64);
-			param[17] =  dbManager.dataBase.CreateParameter("ServiceIdentifier",order.ServiceIdentifier,32);
-			param[18] =  dbManager.dataBase.CreateParameter("ServiceDescription",order.ServiceDescription,64);
-			param[19] =  dbManager.dataBase.CreateParameter("Modality",order.Modality,32);
+			param[15] =  dbManager.dataBase.CreateParameter("PatientDiagnosis",order.PatientDiagnosis,Order.PATIENTDIAGNOSIS_MAXLEN);
+			param[16] =  dbManager.dataBase.CreateParameter("FacilityID",order.FacilityID,Order.FACILITYID_MAXLEN);
+			param[17] =  dbManager.dataBase.CreateParameter("ServiceIdentifier",order.ServiceIdentifier,Order.SERVICEIDENTIFIER_MAXLEN);
+			param[18] =  dbManager.dataBase.CreateParameter("ServiceDescription",order.ServiceDescription,Order.SERVICEDESCRIPTION_MAXLEN);
+			param[19] =  dbManager.dataBase.CreateParameter("Modality",order.Modality,Order.MODALITY_MAXLEN);
 			param[20] = dbManager.dataBase.CreateParameter("Priority",order.Priority,SqlDbType.Char);
-			param[21] =  dbManager.dataBase.CreateParameter("TestLocation",order.TestLocation,64);
-			param[22] =  dbManager.dataBase.CreateParameter("TestRoom",order.TestRoom,64);
-			param[23] =  dbManager.dataBase.CreateParameter("OrderNumber",order.OrderNumber,64);
-			param[24] =  dbManager.dataBase.CreateParameter("OrderStatus",order.OrderStatus,32);
+			param[21] =  dbManager.dataBase.CreateParameter("TestLocation",order.TestLocation,Order.TESTLOCATION_MAXLEN);
+			param[22] =  dbManager.dataBase.CreateParameter("TestRoom",order.TestRoom,Order.TESTROOM_MAXLEN);
+			param[23] =  dbManager.dataBase.CreateParameter("OrderNumber",order.OrderNumber,Order.ORDERNUMBER_MAXLEN);
+			param[24] =  dbManager.dataBase.CreateParameter("OrderStatus",order.OrderStatus,Order.ORDERSTATUS_MAXLEN);
             param[25] = dbManager.dataBase.CreateParameter("ScheduledTime", order.ScheduledTime, SqlDbType.DateTime2);
             param[26] = dbManager.dataBase.CreateParameter("UpdateTime", order.UpdateTime, SqlDbType.DateTime2);
 			param[27] = dbManager.dataBase.CreateParameter("DownloadTime", order.DownloadTime, SqlDbType.DateTime2);
-			param[28] =  dbManager.dataBase.CreateParameter("ReasonForTest",order.ReasonForTest,64);
-            param[29] = dbManager.dataBase.CreateParameter("EnterPersonName", order.EnterPersonName, 64);
-            param[30] = dbManager.dataBase.CreateParameter("EnterPersonID", order.EnterPersonID, 64);
-            param[31] = dbManager.dataBase.CreateParameter("AttendDoctorName", order.AttendDoctorName, 64);
-            param[32] = dbManager.dataBase.CreateParameter("AttendDoctorID", order.AttendDoctorID, 64);
-            param[33] = dbManager.dataBase.CreateParameter("ReferDoctorName", order.ReferDoctorName, 64);
-            param[34] = dbManager.dataBase.CreateParameter("ReferDoctorID", order.ReferDoctorID, 64);
-            param[35] = dbManager.dataBase.CreateParameter("RequestingDoctorName", order.RequestingDoctorName, 64);
-            param[36] = dbManager.dataBase.CreateParameter("RequestingDoctorID", order.RequestingDoctorID, 64);
+			param[28] =  dbManager.dataBase.CreateParameter("ReasonForTest",order.ReasonForTest,Order.REASONFORTEST_MAXLEN);
+            param[29] = dbManager.dataBase.CreateParameter("EnterPersonName", order.EnterPersonName, Order.ENTERPERSONNAME_MAXLEN);
+            param[30] = dbManager.dataBase.CreateParameter("EnterPersonID", order.EnterPersonID, Order.ENTERPERSONID_MAXLEN);
+            param[31] = dbManager.dataBase.CreateParameter("AttendDoctorName", order.AttendDoctorName, Order.ATTENDDOCTORNAME_MAXLEN);
+            param[32] = dbManager.dataBase.CreateParameter("AttendDoctorID", order.AttendDoctorID, Order.ATTENDDOCTORID_MAXLEN);
+            param[33] = dbManager.dataBase.CreateParameter("ReferDoctorName", order.ReferDoctorName, Order.REFERDOCTORNAME_MAXLEN);
+            param[34] = dbManager.dataBase.CreateParameter("ReferDoctorID", order.ReferDoctorID, Order.REFERDOCTORID_MAXLEN);
+            param[35] = dbManager.dataBase.CreateParameter("RequestingDoctorName", order.RequestingDoctorName, Order.REQUESTINGDOCTORNAME_MAXLEN);
+            param[36] = dbManager.dataBase.CreateParameter("RequestingDoctorID", order.RequestingDoctorID, Order.REQUESTINGDOCTORID_MAXLEN);
             param[37] = dbManager.dataBase.CreateParameter("UserFields", order.UserFields, SqlDbType.Xml);
             return param;
 		}
@@ -550,7 +550,7 @@ namespace NORVEZA
             // A null value becomes an empty string because ADO.NET treats a parameter whose Value
             // is null as not supplied, and the query would then fail. It is not turned into DBNull
             // either, since "= NULL" never matches.
-            parameters.Add(new SqlParameter(name, (object)value ?? String.Empty));
+            parameters.Add(new SqlParameter(name, value ?? String.Empty));
         }
 
 		private String CreateSQLQueryfromRequest(OrderSearchRequest searchRequest, bool useCase, List<SqlParameter> parameters)
@@ -745,11 +745,7 @@ namespace NORVEZA
                     return ' ';
                 }
 
-                char newValue;
-                String value = reader.GetString(index);
-
-                newValue = Convert.ToChar(value);
-                return newValue;
+                return Convert.ToChar(reader.GetString(index));
 
             }
            

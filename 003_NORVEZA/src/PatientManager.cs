@@ -4,7 +4,6 @@ using System.Collections;
 using System.Text;
 using System.Data.SqlClient;
 using System.Data;
-using NORVEZA;
 
 namespace NORVEZA
 {
@@ -611,45 +610,45 @@ namespace NORVEZA
         /// </summary>
         private SqlParameter[] CreatePatientParameters(DatabaseManager dbManager, Patient patient)
         {
-            SqlParameter[] paramater = new SqlParameter[27];
+            SqlParameter[] paramater = new SqlParameter[Patient.NUM_PATIENT_PARAMETERS];
 
             // Basic segment
-            paramater[0] = dbManager.dataBase.CreateParameter("ScratchPad", patient.ScratchPad, 64);
-            paramater[1] = dbManager.dataBase.CreateParameter("EventTypeCode", patient.EventTypeCode, 32);
+            paramater[0] = dbManager.dataBase.CreateParameter("ScratchPad", patient.ScratchPad, Patient.SCRATCHPAD_MAXLEN);
+            paramater[1] = dbManager.dataBase.CreateParameter("EventTypeCode", patient.EventTypeCode, Patient.EVENTTYPECODE_MAXLEN);
             paramater[2] = dbManager.dataBase.CreateParameter("MessageTime", patient.MessageTime, SqlDbType.DateTime2);
             paramater[3] = dbManager.dataBase.CreateParameter("ReceiveTime", patient.ReceiveTime, SqlDbType.DateTime2);
 
             // Patient demographic segment
-            paramater[4] = dbManager.dataBase.CreateParameter("PatientEIN", patient.PatientEIN, 64);
-            paramater[5] = dbManager.dataBase.CreateParameter("PatientMRN", patient.PatientMRN, 64);
-            paramater[6] = dbManager.dataBase.CreateParameter("PatientAccount", patient.PatientAccount, 64);
-            paramater[7] = dbManager.dataBase.CreateParameter("MergeMRN", patient.MergeMRN, 64);
-            paramater[8] = dbManager.dataBase.CreateParameter("MergeAccount", patient.MergeAccount, 64);
+            paramater[4] = dbManager.dataBase.CreateParameter("PatientEIN", patient.PatientEIN, Patient.PATIENTEIN_MAXLEN);
+            paramater[5] = dbManager.dataBase.CreateParameter("PatientMRN", patient.PatientMRN, Patient.PATIENTMRN_MAXLEN);
+            paramater[6] = dbManager.dataBase.CreateParameter("PatientAccount", patient.PatientAccount, Patient.PATIENTACCOUNT_MAXLEN);
+            paramater[7] = dbManager.dataBase.CreateParameter("MergeMRN", patient.MergeMRN, Patient.MERGEMRN_MAXLEN);
+            paramater[8] = dbManager.dataBase.CreateParameter("MergeAccount", patient.MergeAccount, Patient.MERGEACCOUNT_MAXLEN);
 
-            paramater[9] = dbManager.dataBase.CreateParameter("PatientLastName", patient.PatientLastName, 64);
-            paramater[10] = dbManager.dataBase.CreateParameter("PatientFirstName", patient.PatientFirstName, 64);
-            paramater[11] = dbManager.dataBase.CreateParameter("PatientMiddleName", patient.PatientMiddleName, 64);
+            paramater[9] = dbManager.dataBase.CreateParameter("PatientLastName", patient.PatientLastName, Patient.PATIENTLASTNAME_MAXLEN);
+            paramater[10] = dbManager.dataBase.CreateParameter("PatientFirstName", patient.PatientFirstName, Patient.PATIENTFIRSTNAME_MAXLEN);
+            paramater[11] = dbManager.dataBase.CreateParameter("PatientMiddleName", patient.PatientMiddleName, Patient.PATIENTMIDDLENAME_MAXLEN);
 
             // Gender and class are sent as a single character each.
             paramater[12] = dbManager.dataBase.CreateParameter("PatientGender", patient.PatientGender, SqlDbType.Char);
-            paramater[13] = dbManager.dataBase.CreateParameter("PatientRace", patient.PatientRace, 32);
+            paramater[13] = dbManager.dataBase.CreateParameter("PatientRace", patient.PatientRace, Patient.PATIENTRACE_MAXLEN);
             paramater[14] = dbManager.dataBase.CreateParameter("PatientDOB", patient.PatientDOB, SqlDbType.DateTime2);
 
             // Patient visit segment
-            paramater[15] = dbManager.dataBase.CreateParameter("FacilityID", patient.FacilityID, 64);
-            paramater[16] = dbManager.dataBase.CreateParameter("PatientLocation", patient.PatientLocation, 64);
-            paramater[17] = dbManager.dataBase.CreateParameter("PatientRoom", patient.PatientRoom, 64);
+            paramater[15] = dbManager.dataBase.CreateParameter("FacilityID", patient.FacilityID, Patient.FACILITYID_MAXLEN);
+            paramater[16] = dbManager.dataBase.CreateParameter("PatientLocation", patient.PatientLocation, Patient.PATIENTLOCATION_MAXLEN);
+            paramater[17] = dbManager.dataBase.CreateParameter("PatientRoom", patient.PatientRoom, Patient.PATIENTROOM_MAXLEN);
             paramater[18] = dbManager.dataBase.CreateParameter("PatientClass", patient.PatientClass, SqlDbType.Char);
 
             // Doctor name and ID segment
-            paramater[19] = dbManager.dataBase.CreateParameter("AttendDoctorName", patient.AttendDoctorName, 64);
-            paramater[20] = dbManager.dataBase.CreateParameter("AttendDoctorID", patient.AttendDoctorID, 64);
-            paramater[21] = dbManager.dataBase.CreateParameter("ReferDoctorName", patient.ReferDoctorName, 64);
-            paramater[22] = dbManager.dataBase.CreateParameter("ReferDoctorID", patient.ReferDoctorID, 64);
-            paramater[23] = dbManager.dataBase.CreateParameter("ConsultDoctorName", patient.ConsultDoctorName, 64);
-            paramater[24] = dbManager.dataBase.CreateParameter("ConsultDoctorID", patient.ConsultDoctorID, 64);
-            paramater[25] = dbManager.dataBase.CreateParameter("PrimaryDoctorName", patient.PrimaryDoctorName, 64);
-            paramater[26] = dbManager.dataBase.CreateParameter("PrimaryDoctorID", patient.PrimaryDoctorID, 64);
+            paramater[19] = dbManager.dataBase.CreateParameter("AttendDoctorName", patient.AttendDoctorName, Patient.ATTENDDOCTORNAME_MAXLEN);
+            paramater[20] = dbManager.dataBase.CreateParameter("AttendDoctorID", patient.AttendDoctorID, Patient.ATTENDDOCTORID_MAXLEN);
+            paramater[21] = dbManager.dataBase.CreateParameter("ReferDoctorName", patient.ReferDoctorName, Patient.REFERDOCTORNAME_MAXLEN);
+            paramater[22] = dbManager.dataBase.CreateParameter("ReferDoctorID", patient.ReferDoctorID, Patient.REFERDOCTORID_MAXLEN);
+            paramater[23] = dbManager.dataBase.CreateParameter("ConsultDoctorName", patient.ConsultDoctorName, Patient.CONSULTDOCTORNAME_MAXLEN);
+            paramater[24] = dbManager.dataBase.CreateParameter("ConsultDoctorID", patient.ConsultDoctorID, Patient.CONSULTDOCTORID_MAXLEN);
+            paramater[25] = dbManager.dataBase.CreateParameter("PrimaryDoctorName", patient.PrimaryDoctorName, Patient.PRIMARYDOCTORNAME_MAXLEN);
+            paramater[26] = dbManager.dataBase.CreateParameter("PrimaryDoctorID", patient.PrimaryDoctorID, Patient.PRIMARYDOCTORID_MAXLEN);
 
             return paramater;
         }
@@ -691,12 +690,9 @@ namespace NORVEZA
 
                 if (reader.IsDBNull(index))
                     return ' ';
-                char character;
-                string test = reader.GetString(index);
                 // Convert.ToChar accepts only a string of exactly one character. "M" becomes 'M',
                 // while "" or "MF" throws.
-                character = System.Convert.ToChar(test);
-                return character;
+                return System.Convert.ToChar(reader.GetString(index));
             }
         }
 

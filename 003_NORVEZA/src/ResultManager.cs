@@ -689,8 +689,7 @@ namespace NORVEZA
                 }
                 else
                 {
-                    string val = reader.GetString(index);
-                    return (System.Convert.ToChar(val));
+                    return (System.Convert.ToChar(reader.GetString(index)));
                 }
             }
         }
@@ -705,7 +704,7 @@ namespace NORVEZA
         /// </summary>
         private SqlParameter [] CreateResultParameters(DatabaseManager dbManager, Result result)
         {
-            SqlParameter [] parms = new SqlParameter[54] ;
+            SqlParameter [] parms = new SqlParameter[Result.NUM_RESULT_PARAMETERS] ;
             parms[0] = dbManager.dataBase.CreateParameter("ScratchPad", result.ScratchPad, 64 ) ;
             parms[1] = dbManager.dataBase.CreateParameter("EventTypeCode", result.EventTypeCode, 32 ) ;
             parms[2] = dbManager.dataBase.CreateParameter("OrderControl", result.OrderControl, 32 ) ;
