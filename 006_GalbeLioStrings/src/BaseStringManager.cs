@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using GalbeLio.Strings;
 using System.IO;
 using System.Reflection;
 using System.Configuration;
@@ -81,17 +80,17 @@ namespace GalbeLio.Strings
             {
                 string retString;
 
-                UIString tempUIString = _loadedStrings[upperCaseStringName];
+                UIString uiString = _loadedStrings[upperCaseStringName];
 
-                if (tempUIString.Code != null && tempUIString.Code.Length > 0)
+                if (uiString.Code != null && uiString.Code.Length > 0)
                 {
                     // A non-empty code is prefixed with a space, for example code "E12" and text
                     // "Failed" give "E12 Failed".
-                    retString = tempUIString.Code + " " + tempUIString.Text;
+                    retString = uiString.Code + " " + uiString.Text;
                 }
                 else
                 {
-                    retString = tempUIString.Text;
+                    retString = uiString.Text;
                 }
 
                 if (this._addTextStringBrackets)
@@ -107,15 +106,15 @@ namespace GalbeLio.Strings
             {
                 string retString;
 
-                UIString tempUIString = _defaultStrings[upperCaseStringName];
+                UIString uiString = _defaultStrings[upperCaseStringName];
 
-                if (tempUIString.Code != null && tempUIString.Code.Length > 0)
+                if (uiString.Code != null && uiString.Code.Length > 0)
                 {
-                    retString = tempUIString.Code + " " + tempUIString.Text;
+                    retString = uiString.Code + " " + uiString.Text;
                 }
                 else
                 {
-                    retString = tempUIString.Text;
+                    retString = uiString.Text;
                 }
 
                 if (this._addTextStringBrackets)
@@ -156,7 +155,7 @@ namespace GalbeLio.Strings
             {
                 if (System.IO.File.Exists(fullFileName))
                 {
-                    using (FileStream stream = new FileStream(fullFileName, FileMode.Open, FileAccess.Read) as FileStream)
+                    using (FileStream stream = new FileStream(fullFileName, FileMode.Open, FileAccess.Read))
                     {
                         if (stream != null)
                         {

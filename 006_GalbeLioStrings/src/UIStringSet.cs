@@ -108,9 +108,9 @@ namespace GalbeLio.Strings
         /// Throws if an entry with the same name in any casing is already present, because
         /// Dictionary.Add rejects duplicate keys.
         /// </summary>
-        public void AddString(UIString s1)
+        public void AddString(UIString uiString)
         {
-            this.Add(s1.Name.ToUpperInvariant(), s1);
+            this.Add(uiString.Name.ToUpperInvariant(), uiString);
         }
 
         public bool ContainsString(UIString uiString)
