@@ -12,16 +12,16 @@ namespace WebReference {
         /// Handlers run on whichever thread calls this method. For calls started through
         /// InvokeAsync, that is the SynchronizationContext captured when the call began.
         /// </summary>
-        protected void raise_GetSCPDataCompleted(object value0, GetSCPDataCompletedEventArgs value1) {
+        protected void raise_GetSCPDataCompleted(object sender, GetSCPDataCompletedEventArgs e) {
             GetSCPDataCompletedEventHandler h;
             // The field is read into a local once. A handler removed on another thread between the
             // null check and the call cannot then leave the call holding null, though the snapshot
             // may still run a handler that was just removed.
-            h = this.fx;
+            h = this.getSCPDataCompletedField;
             if ((h != null)) {
                 // Handlers run in invocation-list order. An exception thrown by one skips the rest
                 // and propagates to whoever called this method.
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
@@ -34,440 +34,440 @@ namespace WebReference {
                 // Delegate.Combine builds a new delegate instead of changing the old one, which is
                 // what lets the raise methods work from an unlocked snapshot. Adding the same
                 // handler twice makes it run twice per event.
-                this.fy = ((DeviceDataUploadCompletedEventHandler)(System.Delegate.Combine(this.fy, value)));
+                this.deviceDataUploadCompletedField = ((DeviceDataUploadCompletedEventHandler)(System.Delegate.Combine(this.deviceDataUploadCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Delegate.Remove drops only the last matching occurrence. Removing a handler that
                 // was never added leaves the field unchanged, and removing the only remaining
                 // handler sets it to null.
-                this.fy = ((DeviceDataUploadCompletedEventHandler)(System.Delegate.Remove(this.fy, value)));
+                this.deviceDataUploadCompletedField = ((DeviceDataUploadCompletedEventHandler)(System.Delegate.Remove(this.deviceDataUploadCompletedField, value)));
             }
         }
         
-        protected void raise_DeviceDataUploadCompleted(object value0, DeviceDataUploadCompletedEventArgs value1) {
+        protected void raise_DeviceDataUploadCompleted(object sender, DeviceDataUploadCompletedEventArgs e) {
             DeviceDataUploadCompletedEventHandler h;
-            h = this.fy;
+            h = this.deviceDataUploadCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event UpdateRetransmissionStatusCompletedEventHandler UpdateRetransmissionStatusCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.fz = ((UpdateRetransmissionStatusCompletedEventHandler)(System.Delegate.Combine(this.fz, value)));
+                this.updateRetransmissionStatusCompletedField = ((UpdateRetransmissionStatusCompletedEventHandler)(System.Delegate.Combine(this.updateRetransmissionStatusCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.fz = ((UpdateRetransmissionStatusCompletedEventHandler)(System.Delegate.Remove(this.fz, value)));
+                this.updateRetransmissionStatusCompletedField = ((UpdateRetransmissionStatusCompletedEventHandler)(System.Delegate.Remove(this.updateRetransmissionStatusCompletedField, value)));
             }
         }
         
-        protected void raise_UpdateRetransmissionStatusCompleted(object value0, UpdateRetransmissionStatusCompletedEventArgs value1) {
+        protected void raise_UpdateRetransmissionStatusCompleted(object sender, UpdateRetransmissionStatusCompletedEventArgs e) {
             UpdateRetransmissionStatusCompletedEventHandler h;
-            h = this.fz;
+            h = this.updateRetransmissionStatusCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SelectECGTestsFromRequestCompletedEventHandler SelectECGTestsFromRequestCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ga = ((SelectECGTestsFromRequestCompletedEventHandler)(System.Delegate.Combine(this.ga, value)));
+                this.selectECGTestsFromRequestCompletedField = ((SelectECGTestsFromRequestCompletedEventHandler)(System.Delegate.Combine(this.selectECGTestsFromRequestCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ga = ((SelectECGTestsFromRequestCompletedEventHandler)(System.Delegate.Remove(this.ga, value)));
+                this.selectECGTestsFromRequestCompletedField = ((SelectECGTestsFromRequestCompletedEventHandler)(System.Delegate.Remove(this.selectECGTestsFromRequestCompletedField, value)));
             }
         }
         
-        protected void raise_SelectECGTestsFromRequestCompleted(object value0, SelectECGTestsFromRequestCompletedEventArgs value1) {
+        protected void raise_SelectECGTestsFromRequestCompleted(object sender, SelectECGTestsFromRequestCompletedEventArgs e) {
             SelectECGTestsFromRequestCompletedEventHandler h;
-            h = this.ga;
+            h = this.selectECGTestsFromRequestCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SelectECGTestsByIDsCompletedEventHandler SelectECGTestsByIDsCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gb = ((SelectECGTestsByIDsCompletedEventHandler)(System.Delegate.Combine(this.gb, value)));
+                this.selectECGTestsByIDsCompletedField = ((SelectECGTestsByIDsCompletedEventHandler)(System.Delegate.Combine(this.selectECGTestsByIDsCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gb = ((SelectECGTestsByIDsCompletedEventHandler)(System.Delegate.Remove(this.gb, value)));
+                this.selectECGTestsByIDsCompletedField = ((SelectECGTestsByIDsCompletedEventHandler)(System.Delegate.Remove(this.selectECGTestsByIDsCompletedField, value)));
             }
         }
         
-        protected void raise_SelectECGTestsByIDsCompleted(object value0, SelectECGTestsByIDsCompletedEventArgs value1) {
+        protected void raise_SelectECGTestsByIDsCompleted(object sender, SelectECGTestsByIDsCompletedEventArgs e) {
             SelectECGTestsByIDsCompletedEventHandler h;
-            h = this.gb;
+            h = this.selectECGTestsByIDsCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SelectECGTestsByBarCodeCompletedEventHandler SelectECGTestsByBarCodeCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gc = ((SelectECGTestsByBarCodeCompletedEventHandler)(System.Delegate.Combine(this.gc, value)));
+                this.selectECGTestsByBarCodeCompletedField = ((SelectECGTestsByBarCodeCompletedEventHandler)(System.Delegate.Combine(this.selectECGTestsByBarCodeCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gc = ((SelectECGTestsByBarCodeCompletedEventHandler)(System.Delegate.Remove(this.gc, value)));
+                this.selectECGTestsByBarCodeCompletedField = ((SelectECGTestsByBarCodeCompletedEventHandler)(System.Delegate.Remove(this.selectECGTestsByBarCodeCompletedField, value)));
             }
         }
         
-        protected void raise_SelectECGTestsByBarCodeCompleted(object value0, SelectECGTestsByBarCodeCompletedEventArgs value1) {
+        protected void raise_SelectECGTestsByBarCodeCompleted(object sender, SelectECGTestsByBarCodeCompletedEventArgs e) {
             SelectECGTestsByBarCodeCompletedEventHandler h;
-            h = this.gc;
+            h = this.selectECGTestsByBarCodeCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SelectECGTestsWithNoOrdersCompletedEventHandler SelectECGTestsWithNoOrdersCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gd = ((SelectECGTestsWithNoOrdersCompletedEventHandler)(System.Delegate.Combine(this.gd, value)));
+                this.selectECGTestsWithNoOrdersCompletedField = ((SelectECGTestsWithNoOrdersCompletedEventHandler)(System.Delegate.Combine(this.selectECGTestsWithNoOrdersCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gd = ((SelectECGTestsWithNoOrdersCompletedEventHandler)(System.Delegate.Remove(this.gd, value)));
+                this.selectECGTestsWithNoOrdersCompletedField = ((SelectECGTestsWithNoOrdersCompletedEventHandler)(System.Delegate.Remove(this.selectECGTestsWithNoOrdersCompletedField, value)));
             }
         }
         
-        protected void raise_SelectECGTestsWithNoOrdersCompleted(object value0, SelectECGTestsWithNoOrdersCompletedEventArgs value1) {
+        protected void raise_SelectECGTestsWithNoOrdersCompleted(object sender, SelectECGTestsWithNoOrdersCompletedEventArgs e) {
             SelectECGTestsWithNoOrdersCompletedEventHandler h;
-            h = this.gd;
+            h = this.selectECGTestsWithNoOrdersCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SelectECGTestsByPatientIDsCompletedEventHandler SelectECGTestsByPatientIDsCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ge = ((SelectECGTestsByPatientIDsCompletedEventHandler)(System.Delegate.Combine(this.ge, value)));
+                this.selectECGTestsByPatientIDsCompletedField = ((SelectECGTestsByPatientIDsCompletedEventHandler)(System.Delegate.Combine(this.selectECGTestsByPatientIDsCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ge = ((SelectECGTestsByPatientIDsCompletedEventHandler)(System.Delegate.Remove(this.ge, value)));
+                this.selectECGTestsByPatientIDsCompletedField = ((SelectECGTestsByPatientIDsCompletedEventHandler)(System.Delegate.Remove(this.selectECGTestsByPatientIDsCompletedField, value)));
             }
         }
         
-        protected void raise_SelectECGTestsByPatientIDsCompleted(object value0, SelectECGTestsByPatientIDsCompletedEventArgs value1) {
+        protected void raise_SelectECGTestsByPatientIDsCompleted(object sender, SelectECGTestsByPatientIDsCompletedEventArgs e) {
             SelectECGTestsByPatientIDsCompletedEventHandler h;
-            h = this.ge;
+            h = this.selectECGTestsByPatientIDsCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SelectDemographicDataCompletedEventHandler SelectDemographicDataCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gf = ((SelectDemographicDataCompletedEventHandler)(System.Delegate.Combine(this.gf, value)));
+                this.selectDemographicDataCompletedField = ((SelectDemographicDataCompletedEventHandler)(System.Delegate.Combine(this.selectDemographicDataCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gf = ((SelectDemographicDataCompletedEventHandler)(System.Delegate.Remove(this.gf, value)));
+                this.selectDemographicDataCompletedField = ((SelectDemographicDataCompletedEventHandler)(System.Delegate.Remove(this.selectDemographicDataCompletedField, value)));
             }
         }
         
-        protected void raise_SelectDemographicDataCompleted(object value0, SelectDemographicDataCompletedEventArgs value1) {
+        protected void raise_SelectDemographicDataCompleted(object sender, SelectDemographicDataCompletedEventArgs e) {
             SelectDemographicDataCompletedEventHandler h;
-            h = this.gf;
+            h = this.selectDemographicDataCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SelectExtendedDemographicDataCompletedEventHandler SelectExtendedDemographicDataCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gg = ((SelectExtendedDemographicDataCompletedEventHandler)(System.Delegate.Combine(this.gg, value)));
+                this.selectExtendedDemographicDataCompletedField = ((SelectExtendedDemographicDataCompletedEventHandler)(System.Delegate.Combine(this.selectExtendedDemographicDataCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gg = ((SelectExtendedDemographicDataCompletedEventHandler)(System.Delegate.Remove(this.gg, value)));
+                this.selectExtendedDemographicDataCompletedField = ((SelectExtendedDemographicDataCompletedEventHandler)(System.Delegate.Remove(this.selectExtendedDemographicDataCompletedField, value)));
             }
         }
         
-        protected void raise_SelectExtendedDemographicDataCompleted(object value0, SelectExtendedDemographicDataCompletedEventArgs value1) {
+        protected void raise_SelectExtendedDemographicDataCompleted(object sender, SelectExtendedDemographicDataCompletedEventArgs e) {
             SelectExtendedDemographicDataCompletedEventHandler h;
-            h = this.gg;
+            h = this.selectExtendedDemographicDataCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SelectPatientsCompletedEventHandler SelectPatientsCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gh = ((SelectPatientsCompletedEventHandler)(System.Delegate.Combine(this.gh, value)));
+                this.selectPatientsCompletedField = ((SelectPatientsCompletedEventHandler)(System.Delegate.Combine(this.selectPatientsCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gh = ((SelectPatientsCompletedEventHandler)(System.Delegate.Remove(this.gh, value)));
+                this.selectPatientsCompletedField = ((SelectPatientsCompletedEventHandler)(System.Delegate.Remove(this.selectPatientsCompletedField, value)));
             }
         }
         
-        protected void raise_SelectPatientsCompleted(object value0, SelectPatientsCompletedEventArgs value1) {
+        protected void raise_SelectPatientsCompleted(object sender, SelectPatientsCompletedEventArgs e) {
             SelectPatientsCompletedEventHandler h;
-            h = this.gh;
+            h = this.selectPatientsCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event ForceCheckInCompletedEventHandler ForceCheckInCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gi = ((ForceCheckInCompletedEventHandler)(System.Delegate.Combine(this.gi, value)));
+                this.forceCheckInCompletedField = ((ForceCheckInCompletedEventHandler)(System.Delegate.Combine(this.forceCheckInCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gi = ((ForceCheckInCompletedEventHandler)(System.Delegate.Remove(this.gi, value)));
+                this.forceCheckInCompletedField = ((ForceCheckInCompletedEventHandler)(System.Delegate.Remove(this.forceCheckInCompletedField, value)));
             }
         }
         
-        protected void raise_ForceCheckInCompleted(object value0, ForceCheckInCompletedEventArgs value1) {
+        protected void raise_ForceCheckInCompleted(object sender, ForceCheckInCompletedEventArgs e) {
             ForceCheckInCompletedEventHandler h;
-            h = this.gi;
+            h = this.forceCheckInCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event ClearCacheCompletedEventHandler ClearCacheCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gj = ((ClearCacheCompletedEventHandler)(System.Delegate.Combine(this.gj, value)));
+                this.clearCacheCompletedField = ((ClearCacheCompletedEventHandler)(System.Delegate.Combine(this.clearCacheCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gj = ((ClearCacheCompletedEventHandler)(System.Delegate.Remove(this.gj, value)));
+                this.clearCacheCompletedField = ((ClearCacheCompletedEventHandler)(System.Delegate.Remove(this.clearCacheCompletedField, value)));
             }
         }
         
-        protected void raise_ClearCacheCompleted(object value0, ClearCacheCompletedEventArgs value1) {
+        protected void raise_ClearCacheCompleted(object sender, ClearCacheCompletedEventArgs e) {
             ClearCacheCompletedEventHandler h;
-            h = this.gj;
+            h = this.clearCacheCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SaveDeviceCompletedEventHandler SaveDeviceCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gk = ((SaveDeviceCompletedEventHandler)(System.Delegate.Combine(this.gk, value)));
+                this.saveDeviceCompletedField = ((SaveDeviceCompletedEventHandler)(System.Delegate.Combine(this.saveDeviceCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gk = ((SaveDeviceCompletedEventHandler)(System.Delegate.Remove(this.gk, value)));
+                this.saveDeviceCompletedField = ((SaveDeviceCompletedEventHandler)(System.Delegate.Remove(this.saveDeviceCompletedField, value)));
             }
         }
         
-        protected void raise_SaveDeviceCompleted(object value0, SaveDeviceCompletedEventArgs value1) {
+        protected void raise_SaveDeviceCompleted(object sender, SaveDeviceCompletedEventArgs e) {
             SaveDeviceCompletedEventHandler h;
-            h = this.gk;
+            h = this.saveDeviceCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event RegisterDeviceCompletedEventHandler RegisterDeviceCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gl = ((RegisterDeviceCompletedEventHandler)(System.Delegate.Combine(this.gl, value)));
+                this.registerDeviceCompletedField = ((RegisterDeviceCompletedEventHandler)(System.Delegate.Combine(this.registerDeviceCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gl = ((RegisterDeviceCompletedEventHandler)(System.Delegate.Remove(this.gl, value)));
+                this.registerDeviceCompletedField = ((RegisterDeviceCompletedEventHandler)(System.Delegate.Remove(this.registerDeviceCompletedField, value)));
             }
         }
         
-        protected void raise_RegisterDeviceCompleted(object value0, RegisterDeviceCompletedEventArgs value1) {
+        protected void raise_RegisterDeviceCompleted(object sender, RegisterDeviceCompletedEventArgs e) {
             RegisterDeviceCompletedEventHandler h;
-            h = this.gl;
+            h = this.registerDeviceCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event DeleteDeviceCompletedEventHandler DeleteDeviceCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gm = ((DeleteDeviceCompletedEventHandler)(System.Delegate.Combine(this.gm, value)));
+                this.deleteDeviceCompletedField = ((DeleteDeviceCompletedEventHandler)(System.Delegate.Combine(this.deleteDeviceCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gm = ((DeleteDeviceCompletedEventHandler)(System.Delegate.Remove(this.gm, value)));
+                this.deleteDeviceCompletedField = ((DeleteDeviceCompletedEventHandler)(System.Delegate.Remove(this.deleteDeviceCompletedField, value)));
             }
         }
         
-        protected void raise_DeleteDeviceCompleted(object value0, DeleteDeviceCompletedEventArgs value1) {
+        protected void raise_DeleteDeviceCompleted(object sender, DeleteDeviceCompletedEventArgs e) {
             DeleteDeviceCompletedEventHandler h;
-            h = this.gm;
+            h = this.deleteDeviceCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event GetDeviceCompletedEventHandler GetDeviceCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gn = ((GetDeviceCompletedEventHandler)(System.Delegate.Combine(this.gn, value)));
+                this.getDeviceCompletedField = ((GetDeviceCompletedEventHandler)(System.Delegate.Combine(this.getDeviceCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gn = ((GetDeviceCompletedEventHandler)(System.Delegate.Remove(this.gn, value)));
+                this.getDeviceCompletedField = ((GetDeviceCompletedEventHandler)(System.Delegate.Remove(this.getDeviceCompletedField, value)));
             }
         }
         
-        protected void raise_GetDeviceCompleted(object value0, GetDeviceCompletedEventArgs value1) {
+        protected void raise_GetDeviceCompleted(object sender, GetDeviceCompletedEventArgs e) {
             GetDeviceCompletedEventHandler h;
-            h = this.gn;
+            h = this.getDeviceCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event GetDeviceByInstAndNameCompletedEventHandler GetDeviceByInstAndNameCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.go = ((GetDeviceByInstAndNameCompletedEventHandler)(System.Delegate.Combine(this.go, value)));
+                this.getDeviceByInstAndNameCompletedField = ((GetDeviceByInstAndNameCompletedEventHandler)(System.Delegate.Combine(this.getDeviceByInstAndNameCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.go = ((GetDeviceByInstAndNameCompletedEventHandler)(System.Delegate.Remove(this.go, value)));
+                this.getDeviceByInstAndNameCompletedField = ((GetDeviceByInstAndNameCompletedEventHandler)(System.Delegate.Remove(this.getDeviceByInstAndNameCompletedField, value)));
             }
         }
         
-        protected void raise_GetDeviceByInstAndNameCompleted(object value0, GetDeviceByInstAndNameCompletedEventArgs value1) {
+        protected void raise_GetDeviceByInstAndNameCompleted(object sender, GetDeviceByInstAndNameCompletedEventArgs e) {
             GetDeviceByInstAndNameCompletedEventHandler h;
-            h = this.go;
+            h = this.getDeviceByInstAndNameCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event GetDeviceByInstCompletedEventHandler GetDeviceByInstCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gp = ((GetDeviceByInstCompletedEventHandler)(System.Delegate.Combine(this.gp, value)));
+                this.getDeviceByInstCompletedField = ((GetDeviceByInstCompletedEventHandler)(System.Delegate.Combine(this.getDeviceByInstCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gp = ((GetDeviceByInstCompletedEventHandler)(System.Delegate.Remove(this.gp, value)));
+                this.getDeviceByInstCompletedField = ((GetDeviceByInstCompletedEventHandler)(System.Delegate.Remove(this.getDeviceByInstCompletedField, value)));
             }
         }
         
-        protected void raise_GetDeviceByInstCompleted(object value0, GetDeviceByInstCompletedEventArgs value1) {
+        protected void raise_GetDeviceByInstCompleted(object sender, GetDeviceByInstCompletedEventArgs e) {
             GetDeviceByInstCompletedEventHandler h;
-            h = this.gp;
+            h = this.getDeviceByInstCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event RegisterLicenseCompletedEventHandler RegisterLicenseCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gq = ((RegisterLicenseCompletedEventHandler)(System.Delegate.Combine(this.gq, value)));
+                this.registerLicenseCompletedField = ((RegisterLicenseCompletedEventHandler)(System.Delegate.Combine(this.registerLicenseCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gq = ((RegisterLicenseCompletedEventHandler)(System.Delegate.Remove(this.gq, value)));
+                this.registerLicenseCompletedField = ((RegisterLicenseCompletedEventHandler)(System.Delegate.Remove(this.registerLicenseCompletedField, value)));
             }
         }
         
-        protected void raise_RegisterLicenseCompleted(object value0, RegisterLicenseCompletedEventArgs value1) {
+        protected void raise_RegisterLicenseCompleted(object sender, RegisterLicenseCompletedEventArgs e) {
             RegisterLicenseCompletedEventHandler h;
-            h = this.gq;
+            h = this.registerLicenseCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event GetDeviceBlobCompletedEventHandler GetDeviceBlobCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gr = ((GetDeviceBlobCompletedEventHandler)(System.Delegate.Combine(this.gr, value)));
+                this.getDeviceBlobCompletedField = ((GetDeviceBlobCompletedEventHandler)(System.Delegate.Combine(this.getDeviceBlobCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gr = ((GetDeviceBlobCompletedEventHandler)(System.Delegate.Remove(this.gr, value)));
+                this.getDeviceBlobCompletedField = ((GetDeviceBlobCompletedEventHandler)(System.Delegate.Remove(this.getDeviceBlobCompletedField, value)));
             }
         }
         
-        protected void raise_GetDeviceBlobCompleted(object value0, GetDeviceBlobCompletedEventArgs value1) {
+        protected void raise_GetDeviceBlobCompleted(object sender, GetDeviceBlobCompletedEventArgs e) {
             GetDeviceBlobCompletedEventHandler h;
-            h = this.gr;
+            h = this.getDeviceBlobCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event SetDeviceBlobCompletedEventHandler SetDeviceBlobCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gs = ((SetDeviceBlobCompletedEventHandler)(System.Delegate.Combine(this.gs, value)));
+                this.setDeviceBlobCompletedField = ((SetDeviceBlobCompletedEventHandler)(System.Delegate.Combine(this.setDeviceBlobCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gs = ((SetDeviceBlobCompletedEventHandler)(System.Delegate.Remove(this.gs, value)));
+                this.setDeviceBlobCompletedField = ((SetDeviceBlobCompletedEventHandler)(System.Delegate.Remove(this.setDeviceBlobCompletedField, value)));
             }
         }
         
-        protected void raise_SetDeviceBlobCompleted(object value0, SetDeviceBlobCompletedEventArgs value1) {
+        protected void raise_SetDeviceBlobCompleted(object sender, SetDeviceBlobCompletedEventArgs e) {
             SetDeviceBlobCompletedEventHandler h;
-            h = this.gs;
+            h = this.setDeviceBlobCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event CheckSumDeviceBlobCompletedEventHandler CheckSumDeviceBlobCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gt = ((CheckSumDeviceBlobCompletedEventHandler)(System.Delegate.Combine(this.gt, value)));
+                this.checkSumDeviceBlobCompletedField = ((CheckSumDeviceBlobCompletedEventHandler)(System.Delegate.Combine(this.checkSumDeviceBlobCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gt = ((CheckSumDeviceBlobCompletedEventHandler)(System.Delegate.Remove(this.gt, value)));
+                this.checkSumDeviceBlobCompletedField = ((CheckSumDeviceBlobCompletedEventHandler)(System.Delegate.Remove(this.checkSumDeviceBlobCompletedField, value)));
             }
         }
         
-        protected void raise_CheckSumDeviceBlobCompleted(object value0, CheckSumDeviceBlobCompletedEventArgs value1) {
+        protected void raise_CheckSumDeviceBlobCompleted(object sender, CheckSumDeviceBlobCompletedEventArgs e) {
             CheckSumDeviceBlobCompletedEventHandler h;
-            h = this.gt;
+            h = this.checkSumDeviceBlobCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
         public event GetDeviceBlobListCompletedEventHandler GetDeviceBlobListCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.gu = ((GetDeviceBlobListCompletedEventHandler)(System.Delegate.Combine(this.gu, value)));
+                this.getDeviceBlobListCompletedField = ((GetDeviceBlobListCompletedEventHandler)(System.Delegate.Combine(this.getDeviceBlobListCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.gu = ((GetDeviceBlobListCompletedEventHandler)(System.Delegate.Remove(this.gu, value)));
+                this.getDeviceBlobListCompletedField = ((GetDeviceBlobListCompletedEventHandler)(System.Delegate.Remove(this.getDeviceBlobListCompletedField, value)));
             }
         }
         
-        protected void raise_GetDeviceBlobListCompleted(object value0, GetDeviceBlobListCompletedEventArgs value1) {
+        protected void raise_GetDeviceBlobListCompleted(object sender, GetDeviceBlobListCompletedEventArgs e) {
             GetDeviceBlobListCompletedEventHandler h;
-            h = this.gu;
+            h = this.getDeviceBlobListCompletedField;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
 
@@ -486,9 +486,7 @@ namespace WebReference {
         /// </summary>
         public PyramisSessionToken PyramisSessionTokenValue {
             get {
-                PyramisSessionToken token;
-                token = this.pyramisSessionTokenValueField;
-                return token;
+                return this.pyramisSessionTokenValueField;
             }
             set {
                 this.pyramisSessionTokenValueField = value;
@@ -516,10 +514,8 @@ namespace WebReference {
             // the attributes above by it. A SOAP fault from the server is thrown here as a
             // SoapException.
             results = this.Invoke("AddPatientNote", args);
-            bool result;
             // results[0] holds the deserialized return value.
-            result = ((bool)(results[0]));
-            return result;
+            return ((bool)(results[0]));
         }
         
         /// <summary>
@@ -541,10 +537,8 @@ namespace WebReference {
         /// </summary>
         public bool EndAddPatientNote(System.IAsyncResult asyncResult) {
             object[] results;
-            bool result;
             results = this.EndInvoke(asyncResult);
-            result = ((bool)(results[0]));
-            return result;
+            return ((bool)(results[0]));
         }
         
         /// <summary>
@@ -593,11 +587,9 @@ namespace WebReference {
             args[1] = ECGTestId;
             args[2] = PatientMRN;
             results = this.Invoke("SelectPatientNotes", args);
-            PyramisPatientNoteList result;
             // A cast to a reference type lets null through, so a null result reaches the caller
             // unchanged.
-            result = ((PyramisPatientNoteList)(results[0]));
-            return result;
+            return ((PyramisPatientNoteList)(results[0]));
         }
         
         public System.IAsyncResult BeginSelectPatientNotes(short InstitutionID, int ECGTestId, string PatientMRN, System.AsyncCallback callback, object asyncState) {
@@ -611,10 +603,8 @@ namespace WebReference {
         
         public PyramisPatientNoteList EndSelectPatientNotes(System.IAsyncResult asyncResult) {
             object[] results;
-            PyramisPatientNoteList result;
             results = this.EndInvoke(asyncResult);
-            result = ((PyramisPatientNoteList)(results[0]));
-            return result;
+            return ((PyramisPatientNoteList)(results[0]));
         }
         
         /// <summary>
@@ -652,9 +642,7 @@ namespace WebReference {
             args = new object[1];
             args[0] = ECGTestID;
             results = this.Invoke("SelectTestAudit", args);
-            PyramisAuditEventList result;
-            result = ((PyramisAuditEventList)(results[0]));
-            return result;
+            return ((PyramisAuditEventList)(results[0]));
         }
         
         /// <summary>
@@ -670,11 +658,9 @@ namespace WebReference {
         
         public PyramisAuditEventList EndSelectTestAudit(System.IAsyncResult asyncResult) {
             object[] results;
-            PyramisAuditEventList result;
             results = this.EndInvoke(asyncResult);
             // As with the note list, a null result is passed through to the caller unchanged.
-            result = ((PyramisAuditEventList)(results[0]));
-            return result;
+            return ((PyramisAuditEventList)(results[0]));
         }
     }
 }

@@ -198,7 +198,7 @@ namespace WebReference {
         }
         
         private void OnGetSCPDataOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.getSCPDataCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_GetSCPDataCompleted(this, new GetSCPDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -246,7 +246,7 @@ namespace WebReference {
         }
         
         private void OnDeviceDataUploadOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.deviceDataUploadCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_DeviceDataUploadCompleted(this, new DeviceDataUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -294,7 +294,7 @@ namespace WebReference {
         }
         
         private void OnUpdateRetransmissionStatusOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.updateRetransmissionStatusCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_UpdateRetransmissionStatusCompleted(this, new UpdateRetransmissionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -340,7 +340,7 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsFromRequestOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.selectECGTestsFromRequestCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_SelectECGTestsFromRequestCompleted(this, new SelectECGTestsFromRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -382,7 +382,7 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsByIDsOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.selectECGTestsByIDsCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_SelectECGTestsByIDsCompleted(this, new SelectECGTestsByIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -425,7 +425,7 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsByBarCodeOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.selectECGTestsByBarCodeCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_SelectECGTestsByBarCodeCompleted(this, new SelectECGTestsByBarCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -483,7 +483,7 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsWithNoOrdersOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.selectECGTestsWithNoOrdersCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_SelectECGTestsWithNoOrdersCompleted(this, new SelectECGTestsWithNoOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -529,7 +529,7 @@ namespace WebReference {
         }
         
         private void OnSelectECGTestsByPatientIDsOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.selectECGTestsByPatientIDsCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_SelectECGTestsByPatientIDsCompleted(this, new SelectECGTestsByPatientIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -577,7 +577,7 @@ namespace WebReference {
         }
         
         private void OnSelectDemographicDataOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.selectDemographicDataCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.raise_SelectDemographicDataCompleted(this, new SelectDemographicDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }

@@ -3,53 +3,53 @@ namespace WebReference {
     
     public partial class PyramisUserAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private GetSCPDataCompletedEventHandler fx;
+        private GetSCPDataCompletedEventHandler getSCPDataCompletedField;
         
-        private DeviceDataUploadCompletedEventHandler fy;
+        private DeviceDataUploadCompletedEventHandler deviceDataUploadCompletedField;
         
-        private UpdateRetransmissionStatusCompletedEventHandler fz;
+        private UpdateRetransmissionStatusCompletedEventHandler updateRetransmissionStatusCompletedField;
         
-        private SelectECGTestsFromRequestCompletedEventHandler ga;
+        private SelectECGTestsFromRequestCompletedEventHandler selectECGTestsFromRequestCompletedField;
         
-        private SelectECGTestsByIDsCompletedEventHandler gb;
+        private SelectECGTestsByIDsCompletedEventHandler selectECGTestsByIDsCompletedField;
         
-        private SelectECGTestsByBarCodeCompletedEventHandler gc;
+        private SelectECGTestsByBarCodeCompletedEventHandler selectECGTestsByBarCodeCompletedField;
         
-        private SelectECGTestsWithNoOrdersCompletedEventHandler gd;
+        private SelectECGTestsWithNoOrdersCompletedEventHandler selectECGTestsWithNoOrdersCompletedField;
         
-        private SelectECGTestsByPatientIDsCompletedEventHandler ge;
+        private SelectECGTestsByPatientIDsCompletedEventHandler selectECGTestsByPatientIDsCompletedField;
         
-        private SelectDemographicDataCompletedEventHandler gf;
+        private SelectDemographicDataCompletedEventHandler selectDemographicDataCompletedField;
         
-        private SelectExtendedDemographicDataCompletedEventHandler gg;
+        private SelectExtendedDemographicDataCompletedEventHandler selectExtendedDemographicDataCompletedField;
         
-        private SelectPatientsCompletedEventHandler gh;
+        private SelectPatientsCompletedEventHandler selectPatientsCompletedField;
         
-        private ForceCheckInCompletedEventHandler gi;
+        private ForceCheckInCompletedEventHandler forceCheckInCompletedField;
         
-        private ClearCacheCompletedEventHandler gj;
+        private ClearCacheCompletedEventHandler clearCacheCompletedField;
         
-        private SaveDeviceCompletedEventHandler gk;
+        private SaveDeviceCompletedEventHandler saveDeviceCompletedField;
         
-        private RegisterDeviceCompletedEventHandler gl;
+        private RegisterDeviceCompletedEventHandler registerDeviceCompletedField;
         
-        private DeleteDeviceCompletedEventHandler gm;
+        private DeleteDeviceCompletedEventHandler deleteDeviceCompletedField;
         
-        private GetDeviceCompletedEventHandler gn;
+        private GetDeviceCompletedEventHandler getDeviceCompletedField;
         
-        private GetDeviceByInstAndNameCompletedEventHandler go;
+        private GetDeviceByInstAndNameCompletedEventHandler getDeviceByInstAndNameCompletedField;
         
-        private GetDeviceByInstCompletedEventHandler gp;
+        private GetDeviceByInstCompletedEventHandler getDeviceByInstCompletedField;
         
-        private RegisterLicenseCompletedEventHandler gq;
+        private RegisterLicenseCompletedEventHandler registerLicenseCompletedField;
         
-        private GetDeviceBlobCompletedEventHandler gr;
+        private GetDeviceBlobCompletedEventHandler getDeviceBlobCompletedField;
         
-        private SetDeviceBlobCompletedEventHandler gs;
+        private SetDeviceBlobCompletedEventHandler setDeviceBlobCompletedField;
         
-        private CheckSumDeviceBlobCompletedEventHandler gt;
+        private CheckSumDeviceBlobCompletedEventHandler checkSumDeviceBlobCompletedField;
         
-        private GetDeviceBlobListCompletedEventHandler gu;
+        private GetDeviceBlobListCompletedEventHandler getDeviceBlobListCompletedField;
         
         /// <remarks/>
         public event SelectAuditMessagesCompletedEventHandler SelectAuditMessagesCompleted;
@@ -147,27 +147,27 @@ namespace WebReference {
         public event GetSCPDataCompletedEventHandler GetSCPDataCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.fx = ((GetSCPDataCompletedEventHandler)(System.Delegate.Combine(this.fx, value)));
+                this.getSCPDataCompletedField = ((GetSCPDataCompletedEventHandler)(System.Delegate.Combine(this.getSCPDataCompletedField, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.fx = ((GetSCPDataCompletedEventHandler)(System.Delegate.Remove(this.fx, value)));
+                this.getSCPDataCompletedField = ((GetSCPDataCompletedEventHandler)(System.Delegate.Remove(this.getSCPDataCompletedField, value)));
             }
         }
         
-        protected void raise_AddPatientNoteCompleted(object value0, AddPatientNoteCompletedEventArgs value1) {
+        protected void raise_AddPatientNoteCompleted(object sender, AddPatientNoteCompletedEventArgs e) {
             AddPatientNoteCompletedEventHandler h;
             h = this.AddPatientNoteCompleted;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
         
-        protected void raise_SelectPatientNotesCompleted(object value0, SelectPatientNotesCompletedEventArgs value1) {
+        protected void raise_SelectPatientNotesCompleted(object sender, SelectPatientNotesCompletedEventArgs e) {
             SelectPatientNotesCompletedEventHandler h;
             h = this.SelectPatientNotesCompleted;
             if ((h != null)) {
-                h(value0, value1);
+                h(sender, e);
             }
         }
     }
