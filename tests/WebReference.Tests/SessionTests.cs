@@ -15,7 +15,7 @@ namespace WebReference.Tests
         public void LoginReplyInTheServiceNamespaceCarriesSessionAndUser()
         {
             // A Login reply as the service writes it: everything in the binding's namespace. Before PyramisSession and
-            // PyramisUser (Reference.2.cs) were moved into that namespace, ID and User came back null.
+            // PyramisUser (PyramisUserTypes.cs) were moved into that namespace, ID and User came back null.
             const string reply = "<soap:Envelope xmlns:soap='http://schemas.xmlsoap.org/soap/envelope/'><soap:Body>"
                 + "<LoginResponse xmlns='solberel.com/Pyramis/2004'><LoginResult><ID>S-1</ID><User><UserID>bob</UserID></User>"
                 + "</LoginResult></LoginResponse></soap:Body></soap:Envelope>";
