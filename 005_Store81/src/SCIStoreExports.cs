@@ -15,9 +15,8 @@ internal class SCIStoreExports
 
     /// <summary>
     /// Chooses an exact format from length and separator positions alone, then parses with the
-    /// invariant culture so the order is always day, month, year. Example: "5/12/1990" is 8 chars
-    /// with '/' at 1 and 3, giving "d/M/yyyy" wrongly? No: 8 chars at 1,3 means d/M/yyyy only when
-    /// year has four digits.
+    /// invariant culture so the order is always day, month, year. Example: "5/12/1990" is 9 chars
+    /// with '/' at 1 and 4, giving "d/MM/yyyy".
     /// </summary>
     internal unsafe static DateTime ParseDateOfBirth(char* dob)
     {
@@ -79,9 +78,8 @@ internal class SCIStoreExports
         Store81WS store81WS = new Store81WS();
         // The handle keeps the object alive while native code holds only the pointer; it stays
         // allocated until CloseInstance is called.
-        GCHandle gCHandle = GCHandle.Alloc((object)store81WS);
-        IntPtr intPtr = GCHandle.ToIntPtr(gCHandle);
-        *pInstance = intPtr.ToPointer();
+        GCHandle handle = GCHandle.Alloc(store81WS);
+        *pInstance = GCHandle.ToIntPtr(handle).ToPointer();
         return 0;
     }
 
@@ -98,7 +96,7 @@ internal class SCIStoreExports
         {
             // Returned when the pointer does not resolve to an instance; the other exports use the
             // same code.
-            result = unchecked((int)0xFFFFFFFD);
+            result = Store81WS.BadHandle;
         }
         else
         {
@@ -114,7 +112,7 @@ internal class SCIStoreExports
         int result;
         if (store81WS == null)
         {
-            result = unchecked((int)0xFFFFFFFD);
+            result = Store81WS.BadHandle;
         }
         else
         {
@@ -129,7 +127,7 @@ internal class SCIStoreExports
         int result;
         if (store81WS == null)
         {
-            result = unchecked((int)0xFFFFFFFD);
+            result = Store81WS.BadHandle;
         }
         else
         {
@@ -149,17 +147,17 @@ internal class SCIStoreExports
         Store81WS store81WS = Store81WS.GetInstance(pInstance);
         if (store81WS == null)
         {
-            return unchecked((int)0xFFFFFFFD);
+            return Store81WS.BadHandle;
         }
         string lastError = store81WS.GetLastError();
-        int num;
+        int i;
         // Copies at most size minus one characters, truncating longer messages, so the terminator
         // always fits. Example: size 5 and "timeout" writes "time" then '\0'.
-        for (num = 0; num < errorMessageBufferSize - 1 && num < lastError.Length; num++)
+        for (i = 0; i < errorMessageBufferSize - 1 && i < lastError.Length; i++)
         {
-            errorMessageBuffer[num] = lastError[num];
+            errorMessageBuffer[i] = lastError[i];
         }
-        errorMessageBuffer[num] = '\0';
+        errorMessageBuffer[i] = '\0';
         return 0;
     }
 
@@ -168,7 +166,7 @@ internal class SCIStoreExports
         Store81WS store81WS = Store81WS.GetInstance(pInstance);
         if (store81WS == null)
         {
-            return unchecked((int)0xFFFFFFFD);
+            return Store81WS.BadHandle;
         }
         // The instance is checked before the result buffer, so a bad handle reports the handle
         // code even when both are invalid.

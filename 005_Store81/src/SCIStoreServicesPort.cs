@@ -95,429 +95,391 @@ namespace Store81 {
         public event LoginCompletedEventHandler LoginCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_LoginCompleted(object value0, LoginCompletedEventArgs value1) {
-            LoginCompletedEventHandler e = null;
-            e = this.LoginCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_LoginCompleted(object sender, LoginCompletedEventArgs e) {
+            LoginCompletedEventHandler handler = this.LoginCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event LogoutCompletedEventHandler LogoutCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_LogoutCompleted(object value0, LogoutCompletedEventArgs value1) {
-            LogoutCompletedEventHandler e = null;
-            e = this.LogoutCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_LogoutCompleted(object sender, LogoutCompletedEventArgs e) {
+            LogoutCompletedEventHandler handler = this.LogoutCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetNotificationsCompletedEventHandler GetNotificationsCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetNotificationsCompleted(object value0, GetNotificationsCompletedEventArgs value1) {
-            GetNotificationsCompletedEventHandler e = null;
-            e = this.GetNotificationsCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetNotificationsCompleted(object sender, GetNotificationsCompletedEventArgs e) {
+            GetNotificationsCompletedEventHandler handler = this.GetNotificationsCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event DeleteSubscriptionCompletedEventHandler DeleteSubscriptionCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_DeleteSubscriptionCompleted(object value0, DeleteSubscriptionCompletedEventArgs value1) {
-            DeleteSubscriptionCompletedEventHandler e = null;
-            e = this.DeleteSubscriptionCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_DeleteSubscriptionCompleted(object sender, DeleteSubscriptionCompletedEventArgs e) {
+            DeleteSubscriptionCompletedEventHandler handler = this.DeleteSubscriptionCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event UnSubscribeToStoreCompletedEventHandler UnSubscribeToStoreCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_UnSubscribeToStoreCompleted(object value0, UnSubscribeToStoreCompletedEventArgs value1) {
-            UnSubscribeToStoreCompletedEventHandler e = null;
-            e = this.UnSubscribeToStoreCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_UnSubscribeToStoreCompleted(object sender, UnSubscribeToStoreCompletedEventArgs e) {
+            UnSubscribeToStoreCompletedEventHandler handler = this.UnSubscribeToStoreCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event BreakGlassCompletedEventHandler BreakGlassCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_BreakGlassCompleted(object value0, BreakGlassCompletedEventArgs value1) {
-            BreakGlassCompletedEventHandler e = null;
-            e = this.BreakGlassCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_BreakGlassCompleted(object sender, BreakGlassCompletedEventArgs e) {
+            BreakGlassCompletedEventHandler handler = this.BreakGlassCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetBreakGlassTypesCompletedEventHandler GetBreakGlassTypesCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetBreakGlassTypesCompleted(object value0, GetBreakGlassTypesCompletedEventArgs value1) {
-            GetBreakGlassTypesCompletedEventHandler e = null;
-            e = this.GetBreakGlassTypesCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetBreakGlassTypesCompleted(object sender, GetBreakGlassTypesCompletedEventArgs e) {
+            GetBreakGlassTypesCompletedEventHandler handler = this.GetBreakGlassTypesCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindADTCompletedEventHandler FindADTCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindADTCompleted(object value0, FindADTCompletedEventArgs value1) {
-            FindADTCompletedEventHandler e = null;
-            e = this.FindADTCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindADTCompleted(object sender, FindADTCompletedEventArgs e) {
+            FindADTCompletedEventHandler handler = this.FindADTCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetADTCompletedEventHandler GetADTCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetADTCompleted(object value0, GetADTCompletedEventArgs value1) {
-            GetADTCompletedEventHandler e = null;
-            e = this.GetADTCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetADTCompleted(object sender, GetADTCompletedEventArgs e) {
+            GetADTCompletedEventHandler handler = this.GetADTCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindPatientCompletedEventHandler FindPatientCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindPatientCompleted(object value0, FindPatientCompletedEventArgs value1) {
-            FindPatientCompletedEventHandler e = null;
-            e = this.FindPatientCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindPatientCompleted(object sender, FindPatientCompletedEventArgs e) {
+            FindPatientCompletedEventHandler handler = this.FindPatientCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetPatientCompletedEventHandler GetPatientCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetPatientCompleted(object value0, GetPatientCompletedEventArgs value1) {
-            GetPatientCompletedEventHandler e = null;
-            e = this.GetPatientCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetPatientCompleted(object sender, GetPatientCompletedEventArgs e) {
+            GetPatientCompletedEventHandler handler = this.GetPatientCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindResultCompletedEventHandler FindResultCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindResultCompleted(object value0, FindResultCompletedEventArgs value1) {
-            FindResultCompletedEventHandler e = null;
-            e = this.FindResultCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindResultCompleted(object sender, FindResultCompletedEventArgs e) {
+            FindResultCompletedEventHandler handler = this.FindResultCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetResultCompletedEventHandler GetResultCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetResultCompleted(object value0, GetResultCompletedEventArgs value1) {
-            GetResultCompletedEventHandler e = null;
-            e = this.GetResultCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetResultCompleted(object sender, GetResultCompletedEventArgs e) {
+            GetResultCompletedEventHandler handler = this.GetResultCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindDocumentCompletedEventHandler FindDocumentCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindDocumentCompleted(object value0, FindDocumentCompletedEventArgs value1) {
-            FindDocumentCompletedEventHandler e = null;
-            e = this.FindDocumentCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindDocumentCompleted(object sender, FindDocumentCompletedEventArgs e) {
+            FindDocumentCompletedEventHandler handler = this.FindDocumentCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetDocumentCompletedEventHandler GetDocumentCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetDocumentCompleted(object value0, GetDocumentCompletedEventArgs value1) {
-            GetDocumentCompletedEventHandler e = null;
-            e = this.GetDocumentCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetDocumentCompleted(object sender, GetDocumentCompletedEventArgs e) {
+            GetDocumentCompletedEventHandler handler = this.GetDocumentCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetDocumentStylesheetCompletedEventHandler GetDocumentStylesheetCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetDocumentStylesheetCompleted(object value0, GetDocumentStylesheetCompletedEventArgs value1) {
-            GetDocumentStylesheetCompletedEventHandler e = null;
-            e = this.GetDocumentStylesheetCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetDocumentStylesheetCompleted(object sender, GetDocumentStylesheetCompletedEventArgs e) {
+            GetDocumentStylesheetCompletedEventHandler handler = this.GetDocumentStylesheetCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindTreatmentLogCompletedEventHandler FindTreatmentLogCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindTreatmentLogCompleted(object value0, FindTreatmentLogCompletedEventArgs value1) {
-            FindTreatmentLogCompletedEventHandler e = null;
-            e = this.FindTreatmentLogCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindTreatmentLogCompleted(object sender, FindTreatmentLogCompletedEventArgs e) {
+            FindTreatmentLogCompletedEventHandler handler = this.FindTreatmentLogCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetTreatmentLogCompletedEventHandler GetTreatmentLogCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetTreatmentLogCompleted(object value0, GetTreatmentLogCompletedEventArgs value1) {
-            GetTreatmentLogCompletedEventHandler e = null;
-            e = this.GetTreatmentLogCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetTreatmentLogCompleted(object sender, GetTreatmentLogCompletedEventArgs e) {
+            GetTreatmentLogCompletedEventHandler handler = this.GetTreatmentLogCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindMergeCompletedEventHandler FindMergeCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindMergeCompleted(object value0, FindMergeCompletedEventArgs value1) {
-            FindMergeCompletedEventHandler e = null;
-            e = this.FindMergeCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindMergeCompleted(object sender, FindMergeCompletedEventArgs e) {
+            FindMergeCompletedEventHandler handler = this.FindMergeCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event MergePatientCompletedEventHandler MergePatientCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_MergePatientCompleted(object value0, MergePatientCompletedEventArgs value1) {
-            MergePatientCompletedEventHandler e = null;
-            e = this.MergePatientCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_MergePatientCompleted(object sender, MergePatientCompletedEventArgs e) {
+            MergePatientCompletedEventHandler handler = this.MergePatientCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event UnMergePatientCompletedEventHandler UnMergePatientCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_UnMergePatientCompleted(object value0, UnMergePatientCompletedEventArgs value1) {
-            UnMergePatientCompletedEventHandler e = null;
-            e = this.UnMergePatientCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_UnMergePatientCompleted(object sender, UnMergePatientCompletedEventArgs e) {
+            UnMergePatientCompletedEventHandler handler = this.UnMergePatientCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event MessageQueueCountCompletedEventHandler MessageQueueCountCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_MessageQueueCountCompleted(object value0, MessageQueueCountCompletedEventArgs value1) {
-            MessageQueueCountCompletedEventHandler e = null;
-            e = this.MessageQueueCountCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_MessageQueueCountCompleted(object sender, MessageQueueCountCompletedEventArgs e) {
+            MessageQueueCountCompletedEventHandler handler = this.MessageQueueCountCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event MessageQueueDeleteCompletedEventHandler MessageQueueDeleteCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_MessageQueueDeleteCompleted(object value0, MessageQueueDeleteCompletedEventArgs value1) {
-            MessageQueueDeleteCompletedEventHandler e = null;
-            e = this.MessageQueueDeleteCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_MessageQueueDeleteCompleted(object sender, MessageQueueDeleteCompletedEventArgs e) {
+            MessageQueueDeleteCompletedEventHandler handler = this.MessageQueueDeleteCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event MessageQueuePeekCompletedEventHandler MessageQueuePeekCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_MessageQueuePeekCompleted(object value0, MessageQueuePeekCompletedEventArgs value1) {
-            MessageQueuePeekCompletedEventHandler e = null;
-            e = this.MessageQueuePeekCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_MessageQueuePeekCompleted(object sender, MessageQueuePeekCompletedEventArgs e) {
+            MessageQueuePeekCompletedEventHandler handler = this.MessageQueuePeekCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindHCPCompletedEventHandler FindHCPCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindHCPCompleted(object value0, FindHCPCompletedEventArgs value1) {
-            FindHCPCompletedEventHandler e = null;
-            e = this.FindHCPCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindHCPCompleted(object sender, FindHCPCompletedEventArgs e) {
+            FindHCPCompletedEventHandler handler = this.FindHCPCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindOrganisationCompletedEventHandler FindOrganisationCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindOrganisationCompleted(object value0, FindOrganisationCompletedEventArgs value1) {
-            FindOrganisationCompletedEventHandler e = null;
-            e = this.FindOrganisationCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindOrganisationCompleted(object sender, FindOrganisationCompletedEventArgs e) {
+            FindOrganisationCompletedEventHandler handler = this.FindOrganisationCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetWebTimeoutCompletedEventHandler GetWebTimeoutCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetWebTimeoutCompleted(object value0, GetWebTimeoutCompletedEventArgs value1) {
-            GetWebTimeoutCompletedEventHandler e = null;
-            e = this.GetWebTimeoutCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetWebTimeoutCompleted(object sender, GetWebTimeoutCompletedEventArgs e) {
+            GetWebTimeoutCompletedEventHandler handler = this.GetWebTimeoutCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetInterfaceStatusCompletedEventHandler GetInterfaceStatusCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetInterfaceStatusCompleted(object value0, GetInterfaceStatusCompletedEventArgs value1) {
-            GetInterfaceStatusCompletedEventHandler e = null;
-            e = this.GetInterfaceStatusCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetInterfaceStatusCompleted(object sender, GetInterfaceStatusCompletedEventArgs e) {
+            GetInterfaceStatusCompletedEventHandler handler = this.GetInterfaceStatusCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindBreakGlassAuditCompletedEventHandler FindBreakGlassAuditCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindBreakGlassAuditCompleted(object value0, FindBreakGlassAuditCompletedEventArgs value1) {
-            FindBreakGlassAuditCompletedEventHandler e = null;
-            e = this.FindBreakGlassAuditCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindBreakGlassAuditCompleted(object sender, FindBreakGlassAuditCompletedEventArgs e) {
+            FindBreakGlassAuditCompletedEventHandler handler = this.FindBreakGlassAuditCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindPatientConsentAuditCompletedEventHandler FindPatientConsentAuditCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindPatientConsentAuditCompleted(object value0, FindPatientConsentAuditCompletedEventArgs value1) {
-            FindPatientConsentAuditCompletedEventHandler e = null;
-            e = this.FindPatientConsentAuditCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindPatientConsentAuditCompleted(object sender, FindPatientConsentAuditCompletedEventArgs e) {
+            FindPatientConsentAuditCompletedEventHandler handler = this.FindPatientConsentAuditCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetCumulativeReportCompletedEventHandler GetCumulativeReportCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetCumulativeReportCompleted(object value0, GetCumulativeReportCompletedEventArgs value1) {
-            GetCumulativeReportCompletedEventHandler e = null;
-            e = this.GetCumulativeReportCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetCumulativeReportCompleted(object sender, GetCumulativeReportCompletedEventArgs e) {
+            GetCumulativeReportCompletedEventHandler handler = this.GetCumulativeReportCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event FindSubscriptionsCompletedEventHandler FindSubscriptionsCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_FindSubscriptionsCompleted(object value0, FindSubscriptionsCompletedEventArgs value1) {
-            FindSubscriptionsCompletedEventHandler e = null;
-            e = this.FindSubscriptionsCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_FindSubscriptionsCompleted(object sender, FindSubscriptionsCompletedEventArgs e) {
+            FindSubscriptionsCompletedEventHandler handler = this.FindSubscriptionsCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event AddSubscriptionCompletedEventHandler AddSubscriptionCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_AddSubscriptionCompleted(object value0, AddSubscriptionCompletedEventArgs value1) {
-            AddSubscriptionCompletedEventHandler e = null;
-            e = this.AddSubscriptionCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_AddSubscriptionCompleted(object sender, AddSubscriptionCompletedEventArgs e) {
+            AddSubscriptionCompletedEventHandler handler = this.AddSubscriptionCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event AmendSubscriptionCompletedEventHandler AmendSubscriptionCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_AmendSubscriptionCompleted(object value0, AmendSubscriptionCompletedEventArgs value1) {
-            AmendSubscriptionCompletedEventHandler e = null;
-            e = this.AmendSubscriptionCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_AmendSubscriptionCompleted(object sender, AmendSubscriptionCompletedEventArgs e) {
+            AmendSubscriptionCompletedEventHandler handler = this.AmendSubscriptionCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetProviderLocationsCompletedEventHandler GetProviderLocationsCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetProviderLocationsCompleted(object value0, GetProviderLocationsCompletedEventArgs value1) {
-            GetProviderLocationsCompletedEventHandler e = null;
-            e = this.GetProviderLocationsCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetProviderLocationsCompleted(object sender, GetProviderLocationsCompletedEventArgs e) {
+            GetProviderLocationsCompletedEventHandler handler = this.GetProviderLocationsCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event LocatePatientsCompletedEventHandler LocatePatientsCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_LocatePatientsCompleted(object value0, LocatePatientsCompletedEventArgs value1) {
-            LocatePatientsCompletedEventHandler e = null;
-            e = this.LocatePatientsCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_LocatePatientsCompleted(object sender, LocatePatientsCompletedEventArgs e) {
+            LocatePatientsCompletedEventHandler handler = this.LocatePatientsCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetPatientsResultListCompletedEventHandler GetPatientsResultListCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetPatientsResultListCompleted(object value0, GetPatientsResultListCompletedEventArgs value1) {
-            GetPatientsResultListCompletedEventHandler e = null;
-            e = this.GetPatientsResultListCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetPatientsResultListCompleted(object sender, GetPatientsResultListCompletedEventArgs e) {
+            GetPatientsResultListCompletedEventHandler handler = this.GetPatientsResultListCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public event GetPatientsDocumentListCompletedEventHandler GetPatientsDocumentListCompleted;
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        protected void raise_GetPatientsDocumentListCompleted(object value0, GetPatientsDocumentListCompletedEventArgs value1) {
-            GetPatientsDocumentListCompletedEventHandler e = null;
-            e = this.GetPatientsDocumentListCompleted;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_GetPatientsDocumentListCompleted(object sender, GetPatientsDocumentListCompletedEventArgs e) {
+            GetPatientsDocumentListCompletedEventHandler handler = this.GetPatientsDocumentListCompleted;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
         public SCIStoreServicesPort() {
-            bool useDefaultCredentialsSetExplicitly = false;
+            bool constructed = false;
             try {
                 this.Url = "https://203.0.113.10/StoreWS/Store81/SCIStoreServices.asmx";
-                useDefaultCredentialsSetExplicitly = true;
+                constructed = true;
             }
             finally {
-                if ((useDefaultCredentialsSetExplicitly == false)) {
+                if ((constructed == false)) {
                     this.Dispose(true);
                 }
             }
@@ -525,8 +487,7 @@ namespace Store81 {
         
         public Credentials UserCredentials {
             get {
-                Credentials e = this.userCredentialsField;
-                return e;
+                return this.userCredentialsField;
             }
             set {
                 this.userCredentialsField = value;
@@ -539,20 +500,17 @@ namespace Store81 {
         public LoginTokenResponse Login([System.Xml.Serialization.XmlElementAttribute("Login", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] Login Login1) {
             object[] results = this.Invoke("Login", new object[] {
                         Login1});
-            LoginTokenResponse e = ((LoginTokenResponse)(results[0]));
-            return e;
+            return ((LoginTokenResponse)(results[0]));
         }
 
         public System.IAsyncResult BeginLogin(Login Login1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("Login", new object[] {
+            return this.BeginInvoke("Login", new object[] {
                         Login1}, callback, asyncState);
-            return e;
         }
 
         public LoginTokenResponse EndLogin(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            LoginTokenResponse e = ((LoginTokenResponse)(results[0]));
-            return e;
+            return ((LoginTokenResponse)(results[0]));
         }
         
         public void LoginAsync(Login Login1, object userState) {
@@ -580,20 +538,17 @@ namespace Store81 {
         public System.Xml.XmlElement Logout([System.Xml.Serialization.XmlElementAttribute("Logout", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] Logout Logout1) {
             object[] results = this.Invoke("Logout", new object[] {
                         Logout1});
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public System.IAsyncResult BeginLogout(Logout Logout1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("Logout", new object[] {
+            return this.BeginInvoke("Logout", new object[] {
                         Logout1}, callback, asyncState);
-            return e;
         }
         
         public System.Xml.XmlElement EndLogout(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public void LogoutAsync(Logout Logout1, object userState) {
@@ -621,20 +576,17 @@ namespace Store81 {
         public GetNotificationsResponse GetNotifications([System.Xml.Serialization.XmlElementAttribute("GetNotifications", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetNotifications GetNotifications1) {
             object[] results = this.Invoke("GetNotifications", new object[] {
                         GetNotifications1});
-            GetNotificationsResponse e = ((GetNotificationsResponse)(results[0]));
-            return e;
+            return ((GetNotificationsResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetNotifications(GetNotifications GetNotifications1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetNotifications", new object[] {
+            return this.BeginInvoke("GetNotifications", new object[] {
                         GetNotifications1}, callback, asyncState);
-            return e;
         }
         
         public GetNotificationsResponse EndGetNotifications(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetNotificationsResponse e = ((GetNotificationsResponse)(results[0]));
-            return e;
+            return ((GetNotificationsResponse)(results[0]));
         }
         
         public void GetNotificationsAsync(GetNotifications GetNotifications1, object userState) {
@@ -660,20 +612,17 @@ namespace Store81 {
         public System.Xml.XmlElement DeleteSubscription([System.Xml.Serialization.XmlElementAttribute("DeleteSubscription", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] DeleteSubscription DeleteSubscription1) {
             object[] results = this.Invoke("DeleteSubscription", new object[] {
                         DeleteSubscription1});
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public System.IAsyncResult BeginDeleteSubscription(DeleteSubscription DeleteSubscription1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("DeleteSubscription", new object[] {
+            return this.BeginInvoke("DeleteSubscription", new object[] {
                         DeleteSubscription1}, callback, asyncState);
-            return e;
         }
         
         public System.Xml.XmlElement EndDeleteSubscription(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public void DeleteSubscriptionAsync(DeleteSubscription DeleteSubscription1, object userState) {
@@ -699,20 +648,17 @@ namespace Store81 {
         public System.Xml.XmlElement UnSubscribeToStore([System.Xml.Serialization.XmlElementAttribute("UnSubscribeToStore", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] System.Xml.XmlElement UnSubscribeToStore1) {
             object[] results = this.Invoke("UnSubscribeToStore", new object[] {
                         UnSubscribeToStore1});
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public System.IAsyncResult BeginUnSubscribeToStore(System.Xml.XmlElement UnSubscribeToStore1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("UnSubscribeToStore", new object[] {
+            return this.BeginInvoke("UnSubscribeToStore", new object[] {
                         UnSubscribeToStore1}, callback, asyncState);
-            return e;
         }
         
         public System.Xml.XmlElement EndUnSubscribeToStore(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public void UnSubscribeToStoreAsync(System.Xml.XmlElement UnSubscribeToStore1, object userState) {
@@ -740,20 +686,17 @@ namespace Store81 {
         public BreakGlassResponse BreakGlass([System.Xml.Serialization.XmlElementAttribute("BreakGlass", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] BreakGlassInfo BreakGlass1) {
             object[] results = this.Invoke("BreakGlass", new object[] {
                         BreakGlass1});
-            BreakGlassResponse e = ((BreakGlassResponse)(results[0]));
-            return e;
+            return ((BreakGlassResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginBreakGlass(BreakGlassInfo BreakGlass1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("BreakGlass", new object[] {
+            return this.BeginInvoke("BreakGlass", new object[] {
                         BreakGlass1}, callback, asyncState);
-            return e;
         }
         
         public BreakGlassResponse EndBreakGlass(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            BreakGlassResponse e = ((BreakGlassResponse)(results[0]));
-            return e;
+            return ((BreakGlassResponse)(results[0]));
         }
         
         public void BreakGlassAsync(BreakGlassInfo BreakGlass1, object userState) {
@@ -779,20 +722,17 @@ namespace Store81 {
         public GetBreakGlassTypesResponse GetBreakGlassTypes([System.Xml.Serialization.XmlElementAttribute("GetBreakGlassTypes", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] System.Xml.XmlElement GetBreakGlassTypes1) {
             object[] results = this.Invoke("GetBreakGlassTypes", new object[] {
                         GetBreakGlassTypes1});
-            GetBreakGlassTypesResponse e = ((GetBreakGlassTypesResponse)(results[0]));
-            return e;
+            return ((GetBreakGlassTypesResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetBreakGlassTypes(System.Xml.XmlElement GetBreakGlassTypes1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetBreakGlassTypes", new object[] {
+            return this.BeginInvoke("GetBreakGlassTypes", new object[] {
                         GetBreakGlassTypes1}, callback, asyncState);
-            return e;
         }
         
         public GetBreakGlassTypesResponse EndGetBreakGlassTypes(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetBreakGlassTypesResponse e = ((GetBreakGlassTypesResponse)(results[0]));
-            return e;
+            return ((GetBreakGlassTypesResponse)(results[0]));
         }
         
         public void GetBreakGlassTypesAsync(System.Xml.XmlElement GetBreakGlassTypes1, object userState) {
@@ -820,20 +760,17 @@ namespace Store81 {
         public FindADTresponse FindADT([System.Xml.Serialization.XmlElementAttribute("FindADT", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindADTcriteria FindADT1) {
             object[] results = this.Invoke("FindADT", new object[] {
                         FindADT1});
-            FindADTresponse e = ((FindADTresponse)(results[0]));
-            return e;
+            return ((FindADTresponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindADT(FindADTcriteria FindADT1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindADT", new object[] {
+            return this.BeginInvoke("FindADT", new object[] {
                         FindADT1}, callback, asyncState);
-            return e;
         }
         
         public FindADTresponse EndFindADT(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindADTresponse e = ((FindADTresponse)(results[0]));
-            return e;
+            return ((FindADTresponse)(results[0]));
         }
         
         public void FindADTAsync(FindADTcriteria FindADT1, object userState) {
@@ -859,20 +796,17 @@ namespace Store81 {
         public GetADTResponse GetADT([System.Xml.Serialization.XmlElementAttribute("GetADT", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetADT GetADT1) {
             object[] results = this.Invoke("GetADT", new object[] {
                         GetADT1});
-            GetADTResponse e = ((GetADTResponse)(results[0]));
-            return e;
+            return ((GetADTResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetADT(GetADT GetADT1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetADT", new object[] {
+            return this.BeginInvoke("GetADT", new object[] {
                         GetADT1}, callback, asyncState);
-            return e;
         }
         
         public GetADTResponse EndGetADT(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetADTResponse e = ((GetADTResponse)(results[0]));
-            return e;
+            return ((GetADTResponse)(results[0]));
         }
         
         public void GetADTAsync(GetADT GetADT1, object userState) {
@@ -898,20 +832,17 @@ namespace Store81 {
         public FindPatientResponse FindPatient([System.Xml.Serialization.XmlElementAttribute("FindPatient", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindPatientCriteria FindPatient1) {
             object[] results = this.Invoke("FindPatient", new object[] {
                         FindPatient1});
-            FindPatientResponse e = ((FindPatientResponse)(results[0]));
-            return e;
+            return ((FindPatientResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindPatient(FindPatientCriteria FindPatient1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindPatient", new object[] {
+            return this.BeginInvoke("FindPatient", new object[] {
                         FindPatient1}, callback, asyncState);
-            return e;
         }
         
         public FindPatientResponse EndFindPatient(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindPatientResponse e = ((FindPatientResponse)(results[0]));
-            return e;
+            return ((FindPatientResponse)(results[0]));
         }
         
         public void FindPatientAsync(FindPatientCriteria FindPatient1, object userState) {
@@ -937,20 +868,17 @@ namespace Store81 {
         public GetPatientResponse GetPatient([System.Xml.Serialization.XmlElementAttribute("GetPatient", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetPatient GetPatient1) {
             object[] results = this.Invoke("GetPatient", new object[] {
                         GetPatient1});
-            GetPatientResponse e = ((GetPatientResponse)(results[0]));
-            return e;
+            return ((GetPatientResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetPatient(GetPatient GetPatient1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetPatient", new object[] {
+            return this.BeginInvoke("GetPatient", new object[] {
                         GetPatient1}, callback, asyncState);
-            return e;
         }
         
         public GetPatientResponse EndGetPatient(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetPatientResponse e = ((GetPatientResponse)(results[0]));
-            return e;
+            return ((GetPatientResponse)(results[0]));
         }
         
         public void GetPatientAsync(GetPatient GetPatient1, object userState) {
@@ -979,20 +907,17 @@ namespace Store81 {
         public FindResultResponse FindResult([System.Xml.Serialization.XmlElementAttribute("FindResult", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindResultCriteria FindResult1) {
             object[] results = this.Invoke("FindResult", new object[] {
                         FindResult1});
-            FindResultResponse e = ((FindResultResponse)(results[0]));
-            return e;
+            return ((FindResultResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindResult(FindResultCriteria FindResult1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindResult", new object[] {
+            return this.BeginInvoke("FindResult", new object[] {
                         FindResult1}, callback, asyncState);
-            return e;
         }
         
         public FindResultResponse EndFindResult(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindResultResponse e = ((FindResultResponse)(results[0]));
-            return e;
+            return ((FindResultResponse)(results[0]));
         }
         
         public void FindResultAsync(FindResultCriteria FindResult1, object userState) {
@@ -1018,20 +943,17 @@ namespace Store81 {
         public GetResultResponse GetResult([System.Xml.Serialization.XmlElementAttribute("GetResult", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetResult GetResult1) {
             object[] results = this.Invoke("GetResult", new object[] {
                         GetResult1});
-            GetResultResponse e = ((GetResultResponse)(results[0]));
-            return e;
+            return ((GetResultResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetResult(GetResult GetResult1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetResult", new object[] {
+            return this.BeginInvoke("GetResult", new object[] {
                         GetResult1}, callback, asyncState);
-            return e;
         }
         
         public GetResultResponse EndGetResult(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetResultResponse e = ((GetResultResponse)(results[0]));
-            return e;
+            return ((GetResultResponse)(results[0]));
         }
         
         public void GetResultAsync(GetResult GetResult1, object userState) {
@@ -1059,20 +981,17 @@ namespace Store81 {
         public FindDocumentResponse FindDocument([System.Xml.Serialization.XmlElementAttribute("FindDocument", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindDocumentCriteria FindDocument1) {
             object[] results = this.Invoke("FindDocument", new object[] {
                         FindDocument1});
-            FindDocumentResponse e = ((FindDocumentResponse)(results[0]));
-            return e;
+            return ((FindDocumentResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindDocument(FindDocumentCriteria FindDocument1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindDocument", new object[] {
+            return this.BeginInvoke("FindDocument", new object[] {
                         FindDocument1}, callback, asyncState);
-            return e;
         }
         
         public FindDocumentResponse EndFindDocument(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindDocumentResponse e = ((FindDocumentResponse)(results[0]));
-            return e;
+            return ((FindDocumentResponse)(results[0]));
         }
         
         public void FindDocumentAsync(FindDocumentCriteria FindDocument1, object userState) {
@@ -1098,20 +1017,17 @@ namespace Store81 {
         public GetDocumentResponse GetDocument([System.Xml.Serialization.XmlElementAttribute("GetDocument", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetDocument GetDocument1) {
             object[] results = this.Invoke("GetDocument", new object[] {
                         GetDocument1});
-            GetDocumentResponse e = ((GetDocumentResponse)(results[0]));
-            return e;
+            return ((GetDocumentResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetDocument(GetDocument GetDocument1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetDocument", new object[] {
+            return this.BeginInvoke("GetDocument", new object[] {
                         GetDocument1}, callback, asyncState);
-            return e;
         }
         
         public GetDocumentResponse EndGetDocument(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetDocumentResponse e = ((GetDocumentResponse)(results[0]));
-            return e;
+            return ((GetDocumentResponse)(results[0]));
         }
         
         public void GetDocumentAsync(GetDocument GetDocument1, object userState) {
@@ -1137,20 +1053,17 @@ namespace Store81 {
         public GetDocumentStylesheetResponse GetDocumentStylesheet([System.Xml.Serialization.XmlElementAttribute("GetDocumentStylesheet", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetDocumentStylesheet GetDocumentStylesheet1) {
             object[] results = this.Invoke("GetDocumentStylesheet", new object[] {
                         GetDocumentStylesheet1});
-            GetDocumentStylesheetResponse e = ((GetDocumentStylesheetResponse)(results[0]));
-            return e;
+            return ((GetDocumentStylesheetResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetDocumentStylesheet(GetDocumentStylesheet GetDocumentStylesheet1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetDocumentStylesheet", new object[] {
+            return this.BeginInvoke("GetDocumentStylesheet", new object[] {
                         GetDocumentStylesheet1}, callback, asyncState);
-            return e;
         }
         
         public GetDocumentStylesheetResponse EndGetDocumentStylesheet(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetDocumentStylesheetResponse e = ((GetDocumentStylesheetResponse)(results[0]));
-            return e;
+            return ((GetDocumentStylesheetResponse)(results[0]));
         }
         
         public void GetDocumentStylesheetAsync(GetDocumentStylesheet GetDocumentStylesheet1, object userState) {
@@ -1177,20 +1090,17 @@ namespace Store81 {
         public FindTreatmentLogResponse FindTreatmentLog([System.Xml.Serialization.XmlElementAttribute("FindTreatmentLog", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindTreatmentLogCriteria FindTreatmentLog1) {
             object[] results = this.Invoke("FindTreatmentLog", new object[] {
                         FindTreatmentLog1});
-            FindTreatmentLogResponse e = ((FindTreatmentLogResponse)(results[0]));
-            return e;
+            return ((FindTreatmentLogResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindTreatmentLog(FindTreatmentLogCriteria FindTreatmentLog1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindTreatmentLog", new object[] {
+            return this.BeginInvoke("FindTreatmentLog", new object[] {
                         FindTreatmentLog1}, callback, asyncState);
-            return e;
         }
         
         public FindTreatmentLogResponse EndFindTreatmentLog(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindTreatmentLogResponse e = ((FindTreatmentLogResponse)(results[0]));
-            return e;
+            return ((FindTreatmentLogResponse)(results[0]));
         }
         
         public void FindTreatmentLogAsync(FindTreatmentLogCriteria FindTreatmentLog1, object userState) {
@@ -1216,20 +1126,17 @@ namespace Store81 {
         public GetTreatmentLogResponse GetTreatmentLog([System.Xml.Serialization.XmlElementAttribute("GetTreatmentLog", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetTreatmentLog GetTreatmentLog1) {
             object[] results = this.Invoke("GetTreatmentLog", new object[] {
                         GetTreatmentLog1});
-            GetTreatmentLogResponse e = ((GetTreatmentLogResponse)(results[0]));
-            return e;
+            return ((GetTreatmentLogResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetTreatmentLog(GetTreatmentLog GetTreatmentLog1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetTreatmentLog", new object[] {
+            return this.BeginInvoke("GetTreatmentLog", new object[] {
                         GetTreatmentLog1}, callback, asyncState);
-            return e;
         }
         
         public GetTreatmentLogResponse EndGetTreatmentLog(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetTreatmentLogResponse e = ((GetTreatmentLogResponse)(results[0]));
-            return e;
+            return ((GetTreatmentLogResponse)(results[0]));
         }
         
         public void GetTreatmentLogAsync(GetTreatmentLog GetTreatmentLog1, object userState) {
@@ -1256,20 +1163,17 @@ namespace Store81 {
         public FindMergeResponse FindMerge([System.Xml.Serialization.XmlElementAttribute("FindMerge", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindMerge FindMerge1) {
             object[] results = this.Invoke("FindMerge", new object[] {
                         FindMerge1});
-            FindMergeResponse e = ((FindMergeResponse)(results[0]));
-            return e;
+            return ((FindMergeResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindMerge(FindMerge FindMerge1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindMerge", new object[] {
+            return this.BeginInvoke("FindMerge", new object[] {
                         FindMerge1}, callback, asyncState);
-            return e;
         }
         
         public FindMergeResponse EndFindMerge(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindMergeResponse e = ((FindMergeResponse)(results[0]));
-            return e;
+            return ((FindMergeResponse)(results[0]));
         }
         
         public void FindMergeAsync(FindMerge FindMerge1, object userState) {
@@ -1295,20 +1199,17 @@ namespace Store81 {
         public System.Xml.XmlElement MergePatient([System.Xml.Serialization.XmlElementAttribute("MergePatient", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] MergePatient MergePatient1) {
             object[] results = this.Invoke("MergePatient", new object[] {
                         MergePatient1});
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public System.IAsyncResult BeginMergePatient(MergePatient MergePatient1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("MergePatient", new object[] {
+            return this.BeginInvoke("MergePatient", new object[] {
                         MergePatient1}, callback, asyncState);
-            return e;
         }
         
         public System.Xml.XmlElement EndMergePatient(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public void MergePatientAsync(MergePatient MergePatient1, object userState) {
@@ -1334,20 +1235,17 @@ namespace Store81 {
         public System.Xml.XmlElement UnMergePatient([System.Xml.Serialization.XmlElementAttribute("UnMergePatient", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] UnMergePatient UnMergePatient1) {
             object[] results = this.Invoke("UnMergePatient", new object[] {
                         UnMergePatient1});
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public System.IAsyncResult BeginUnMergePatient(UnMergePatient UnMergePatient1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("UnMergePatient", new object[] {
+            return this.BeginInvoke("UnMergePatient", new object[] {
                         UnMergePatient1}, callback, asyncState);
-            return e;
         }
         
         public System.Xml.XmlElement EndUnMergePatient(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public void UnMergePatientAsync(UnMergePatient UnMergePatient1, object userState) {
@@ -1376,20 +1274,17 @@ namespace Store81 {
         public MessageQueueCountResponse MessageQueueCount([System.Xml.Serialization.XmlElementAttribute("MessageQueueCount", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] MessageQueueCount MessageQueueCount1) {
             object[] results = this.Invoke("MessageQueueCount", new object[] {
                         MessageQueueCount1});
-            MessageQueueCountResponse e = ((MessageQueueCountResponse)(results[0]));
-            return e;
+            return ((MessageQueueCountResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginMessageQueueCount(MessageQueueCount MessageQueueCount1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("MessageQueueCount", new object[] {
+            return this.BeginInvoke("MessageQueueCount", new object[] {
                         MessageQueueCount1}, callback, asyncState);
-            return e;
         }
         
         public MessageQueueCountResponse EndMessageQueueCount(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            MessageQueueCountResponse e = ((MessageQueueCountResponse)(results[0]));
-            return e;
+            return ((MessageQueueCountResponse)(results[0]));
         }
         
         public void MessageQueueCountAsync(MessageQueueCount MessageQueueCount1, object userState) {
@@ -1415,20 +1310,17 @@ namespace Store81 {
         public MessageQueueDeleteResponse MessageQueueDelete([System.Xml.Serialization.XmlElementAttribute("MessageQueueDelete", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] MessageQueueDelete MessageQueueDelete1) {
             object[] results = this.Invoke("MessageQueueDelete", new object[] {
                         MessageQueueDelete1});
-            MessageQueueDeleteResponse e = ((MessageQueueDeleteResponse)(results[0]));
-            return e;
+            return ((MessageQueueDeleteResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginMessageQueueDelete(MessageQueueDelete MessageQueueDelete1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("MessageQueueDelete", new object[] {
+            return this.BeginInvoke("MessageQueueDelete", new object[] {
                         MessageQueueDelete1}, callback, asyncState);
-            return e;
         }
         
         public MessageQueueDeleteResponse EndMessageQueueDelete(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            MessageQueueDeleteResponse e = ((MessageQueueDeleteResponse)(results[0]));
-            return e;
+            return ((MessageQueueDeleteResponse)(results[0]));
         }
         
         public void MessageQueueDeleteAsync(MessageQueueDelete MessageQueueDelete1, object userState) {
@@ -1454,20 +1346,17 @@ namespace Store81 {
         public MessageQueuePeekResponse MessageQueuePeek([System.Xml.Serialization.XmlElementAttribute("MessageQueuePeek", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] MessageQueuePeek MessageQueuePeek1) {
             object[] results = this.Invoke("MessageQueuePeek", new object[] {
                         MessageQueuePeek1});
-            MessageQueuePeekResponse e = ((MessageQueuePeekResponse)(results[0]));
-            return e;
+            return ((MessageQueuePeekResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginMessageQueuePeek(MessageQueuePeek MessageQueuePeek1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("MessageQueuePeek", new object[] {
+            return this.BeginInvoke("MessageQueuePeek", new object[] {
                         MessageQueuePeek1}, callback, asyncState);
-            return e;
         }
         
         public MessageQueuePeekResponse EndMessageQueuePeek(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            MessageQueuePeekResponse e = ((MessageQueuePeekResponse)(results[0]));
-            return e;
+            return ((MessageQueuePeekResponse)(results[0]));
         }
         
         public void MessageQueuePeekAsync(MessageQueuePeek MessageQueuePeek1, object userState) {
@@ -1495,20 +1384,17 @@ namespace Store81 {
         public FindHCPResponse FindHCP([System.Xml.Serialization.XmlElementAttribute("FindHCP", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindHCPcriteria FindHCP1) {
             object[] results = this.Invoke("FindHCP", new object[] {
                         FindHCP1});
-            FindHCPResponse e = ((FindHCPResponse)(results[0]));
-            return e;
+            return ((FindHCPResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindHCP(FindHCPcriteria FindHCP1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindHCP", new object[] {
+            return this.BeginInvoke("FindHCP", new object[] {
                         FindHCP1}, callback, asyncState);
-            return e;
         }
         
         public FindHCPResponse EndFindHCP(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindHCPResponse e = ((FindHCPResponse)(results[0]));
-            return e;
+            return ((FindHCPResponse)(results[0]));
         }
         
         public void FindHCPAsync(FindHCPcriteria FindHCP1, object userState) {
@@ -1534,20 +1420,17 @@ namespace Store81 {
         public FindOrganisationResponse FindOrganisation([System.Xml.Serialization.XmlElementAttribute("FindOrganisation", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindOrganisationCriteria FindOrganisation1) {
             object[] results = this.Invoke("FindOrganisation", new object[] {
                         FindOrganisation1});
-            FindOrganisationResponse e = ((FindOrganisationResponse)(results[0]));
-            return e;
+            return ((FindOrganisationResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindOrganisation(FindOrganisationCriteria FindOrganisation1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindOrganisation", new object[] {
+            return this.BeginInvoke("FindOrganisation", new object[] {
                         FindOrganisation1}, callback, asyncState);
-            return e;
         }
         
         public FindOrganisationResponse EndFindOrganisation(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindOrganisationResponse e = ((FindOrganisationResponse)(results[0]));
-            return e;
+            return ((FindOrganisationResponse)(results[0]));
         }
         
         public void FindOrganisationAsync(FindOrganisationCriteria FindOrganisation1, object userState) {
@@ -1573,20 +1456,17 @@ namespace Store81 {
         public GetWebTimeoutResponse GetWebTimeout([System.Xml.Serialization.XmlElementAttribute("GetWebTimeout", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] System.Xml.XmlElement GetWebTimeout1) {
             object[] results = this.Invoke("GetWebTimeout", new object[] {
                         GetWebTimeout1});
-            GetWebTimeoutResponse e = ((GetWebTimeoutResponse)(results[0]));
-            return e;
+            return ((GetWebTimeoutResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetWebTimeout(System.Xml.XmlElement GetWebTimeout1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetWebTimeout", new object[] {
+            return this.BeginInvoke("GetWebTimeout", new object[] {
                         GetWebTimeout1}, callback, asyncState);
-            return e;
         }
         
         public GetWebTimeoutResponse EndGetWebTimeout(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetWebTimeoutResponse e = ((GetWebTimeoutResponse)(results[0]));
-            return e;
+            return ((GetWebTimeoutResponse)(results[0]));
         }
         
         public void GetWebTimeoutAsync(System.Xml.XmlElement GetWebTimeout1, object userState) {
@@ -1612,20 +1492,17 @@ namespace Store81 {
         public GetInterfaceStatusResponse GetInterfaceStatus([System.Xml.Serialization.XmlElementAttribute("GetInterfaceStatus", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetInterfaceStatus GetInterfaceStatus1) {
             object[] results = this.Invoke("GetInterfaceStatus", new object[] {
                         GetInterfaceStatus1});
-            GetInterfaceStatusResponse e = ((GetInterfaceStatusResponse)(results[0]));
-            return e;
+            return ((GetInterfaceStatusResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetInterfaceStatus(GetInterfaceStatus GetInterfaceStatus1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetInterfaceStatus", new object[] {
+            return this.BeginInvoke("GetInterfaceStatus", new object[] {
                         GetInterfaceStatus1}, callback, asyncState);
-            return e;
         }
         
         public GetInterfaceStatusResponse EndGetInterfaceStatus(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetInterfaceStatusResponse e = ((GetInterfaceStatusResponse)(results[0]));
-            return e;
+            return ((GetInterfaceStatusResponse)(results[0]));
         }
         
         public void GetInterfaceStatusAsync(GetInterfaceStatus GetInterfaceStatus1, object userState) {
@@ -1654,20 +1531,17 @@ namespace Store81 {
         public FindBreakGlassAuditResponse FindBreakGlassAudit([System.Xml.Serialization.XmlElementAttribute("FindBreakGlassAudit", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindBreakGlassAuditCriteria FindBreakGlassAudit1) {
             object[] results = this.Invoke("FindBreakGlassAudit", new object[] {
                         FindBreakGlassAudit1});
-            FindBreakGlassAuditResponse e = ((FindBreakGlassAuditResponse)(results[0]));
-            return e;
+            return ((FindBreakGlassAuditResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindBreakGlassAudit(FindBreakGlassAuditCriteria FindBreakGlassAudit1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindBreakGlassAudit", new object[] {
+            return this.BeginInvoke("FindBreakGlassAudit", new object[] {
                         FindBreakGlassAudit1}, callback, asyncState);
-            return e;
         }
         
         public FindBreakGlassAuditResponse EndFindBreakGlassAudit(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindBreakGlassAuditResponse e = ((FindBreakGlassAuditResponse)(results[0]));
-            return e;
+            return ((FindBreakGlassAuditResponse)(results[0]));
         }
         
         public void FindBreakGlassAuditAsync(FindBreakGlassAuditCriteria FindBreakGlassAudit1, object userState) {
@@ -1693,20 +1567,17 @@ namespace Store81 {
         public FindPatientConsentAuditResponse FindPatientConsentAudit([System.Xml.Serialization.XmlElementAttribute("FindPatientConsentAudit", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] PatientConsentAuditCriteria FindPatientConsentAudit1) {
             object[] results = this.Invoke("FindPatientConsentAudit", new object[] {
                         FindPatientConsentAudit1});
-            FindPatientConsentAuditResponse e = ((FindPatientConsentAuditResponse)(results[0]));
-            return e;
+            return ((FindPatientConsentAuditResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindPatientConsentAudit(PatientConsentAuditCriteria FindPatientConsentAudit1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindPatientConsentAudit", new object[] {
+            return this.BeginInvoke("FindPatientConsentAudit", new object[] {
                         FindPatientConsentAudit1}, callback, asyncState);
-            return e;
         }
         
         public FindPatientConsentAuditResponse EndFindPatientConsentAudit(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindPatientConsentAuditResponse e = ((FindPatientConsentAuditResponse)(results[0]));
-            return e;
+            return ((FindPatientConsentAuditResponse)(results[0]));
         }
         
         public void FindPatientConsentAuditAsync(PatientConsentAuditCriteria FindPatientConsentAudit1, object userState) {
@@ -1732,20 +1603,17 @@ namespace Store81 {
         public GetCumulativeReportResponse GetCumulativeReport([System.Xml.Serialization.XmlElementAttribute("GetCumulativeReport", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] CumulativeReportCriteria GetCumulativeReport1) {
             object[] results = this.Invoke("GetCumulativeReport", new object[] {
                         GetCumulativeReport1});
-            GetCumulativeReportResponse e = ((GetCumulativeReportResponse)(results[0]));
-            return e;
+            return ((GetCumulativeReportResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetCumulativeReport(CumulativeReportCriteria GetCumulativeReport1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetCumulativeReport", new object[] {
+            return this.BeginInvoke("GetCumulativeReport", new object[] {
                         GetCumulativeReport1}, callback, asyncState);
-            return e;
         }
         
         public GetCumulativeReportResponse EndGetCumulativeReport(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetCumulativeReportResponse e = ((GetCumulativeReportResponse)(results[0]));
-            return e;
+            return ((GetCumulativeReportResponse)(results[0]));
         }
         
         public void GetCumulativeReportAsync(CumulativeReportCriteria GetCumulativeReport1, object userState) {
@@ -1771,20 +1639,17 @@ namespace Store81 {
         public FindSubscriptionsResponse FindSubscriptions([System.Xml.Serialization.XmlElementAttribute("FindSubscriptions", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] FindSubscriptions FindSubscriptions1) {
             object[] results = this.Invoke("FindSubscriptions", new object[] {
                         FindSubscriptions1});
-            FindSubscriptionsResponse e = ((FindSubscriptionsResponse)(results[0]));
-            return e;
+            return ((FindSubscriptionsResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginFindSubscriptions(FindSubscriptions FindSubscriptions1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("FindSubscriptions", new object[] {
+            return this.BeginInvoke("FindSubscriptions", new object[] {
                         FindSubscriptions1}, callback, asyncState);
-            return e;
         }
         
         public FindSubscriptionsResponse EndFindSubscriptions(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            FindSubscriptionsResponse e = ((FindSubscriptionsResponse)(results[0]));
-            return e;
+            return ((FindSubscriptionsResponse)(results[0]));
         }
         
         public void FindSubscriptionsAsync(FindSubscriptions FindSubscriptions1, object userState) {
@@ -1810,20 +1675,17 @@ namespace Store81 {
         public AddSubscriptionResponse AddSubscription([System.Xml.Serialization.XmlElementAttribute("AddSubscription", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] AddSubscription AddSubscription1) {
             object[] results = this.Invoke("AddSubscription", new object[] {
                         AddSubscription1});
-            AddSubscriptionResponse e = ((AddSubscriptionResponse)(results[0]));
-            return e;
+            return ((AddSubscriptionResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginAddSubscription(AddSubscription AddSubscription1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("AddSubscription", new object[] {
+            return this.BeginInvoke("AddSubscription", new object[] {
                         AddSubscription1}, callback, asyncState);
-            return e;
         }
         
         public AddSubscriptionResponse EndAddSubscription(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            AddSubscriptionResponse e = ((AddSubscriptionResponse)(results[0]));
-            return e;
+            return ((AddSubscriptionResponse)(results[0]));
         }
         
         public void AddSubscriptionAsync(AddSubscription AddSubscription1, object userState) {
@@ -1849,20 +1711,17 @@ namespace Store81 {
         public System.Xml.XmlElement AmendSubscription([System.Xml.Serialization.XmlElementAttribute("AmendSubscription", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] AmendSubscription AmendSubscription1) {
             object[] results = this.Invoke("AmendSubscription", new object[] {
                         AmendSubscription1});
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public System.IAsyncResult BeginAmendSubscription(AmendSubscription AmendSubscription1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("AmendSubscription", new object[] {
+            return this.BeginInvoke("AmendSubscription", new object[] {
                         AmendSubscription1}, callback, asyncState);
-            return e;
         }
         
         public System.Xml.XmlElement EndAmendSubscription(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            System.Xml.XmlElement e = ((System.Xml.XmlElement)(results[0]));
-            return e;
+            return ((System.Xml.XmlElement)(results[0]));
         }
         
         public void AmendSubscriptionAsync(AmendSubscription AmendSubscription1, object userState) {
@@ -1888,20 +1747,17 @@ namespace Store81 {
         public GetProviderLocationsResponse GetProviderLocations([System.Xml.Serialization.XmlElementAttribute("GetProviderLocations", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetProviderLocations GetProviderLocations1) {
             object[] results = this.Invoke("GetProviderLocations", new object[] {
                         GetProviderLocations1});
-            GetProviderLocationsResponse e = ((GetProviderLocationsResponse)(results[0]));
-            return e;
+            return ((GetProviderLocationsResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetProviderLocations(GetProviderLocations GetProviderLocations1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetProviderLocations", new object[] {
+            return this.BeginInvoke("GetProviderLocations", new object[] {
                         GetProviderLocations1}, callback, asyncState);
-            return e;
         }
         
         public GetProviderLocationsResponse EndGetProviderLocations(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetProviderLocationsResponse e = ((GetProviderLocationsResponse)(results[0]));
-            return e;
+            return ((GetProviderLocationsResponse)(results[0]));
         }
         
         public void GetProviderLocationsAsync(GetProviderLocations GetProviderLocations1, object userState) {
@@ -1929,20 +1785,17 @@ namespace Store81 {
         public LocatePatientsResponse LocatePatients([System.Xml.Serialization.XmlElementAttribute("LocatePatients", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] LocatePatientCriteria LocatePatients1) {
             object[] results = this.Invoke("LocatePatients", new object[] {
                         LocatePatients1});
-            LocatePatientsResponse e = ((LocatePatientsResponse)(results[0]));
-            return e;
+            return ((LocatePatientsResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginLocatePatients(LocatePatientCriteria LocatePatients1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("LocatePatients", new object[] {
+            return this.BeginInvoke("LocatePatients", new object[] {
                         LocatePatients1}, callback, asyncState);
-            return e;
         }
         
         public LocatePatientsResponse EndLocatePatients(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            LocatePatientsResponse e = ((LocatePatientsResponse)(results[0]));
-            return e;
+            return ((LocatePatientsResponse)(results[0]));
         }
         
         public void LocatePatientsAsync(LocatePatientCriteria LocatePatients1, object userState) {
@@ -1968,20 +1821,17 @@ namespace Store81 {
         public GetPatientsResultListResponse GetPatientsResultList([System.Xml.Serialization.XmlElementAttribute("GetPatientsResultList", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetPatientsResultList GetPatientsResultList1) {
             object[] results = this.Invoke("GetPatientsResultList", new object[] {
                         GetPatientsResultList1});
-            GetPatientsResultListResponse e = ((GetPatientsResultListResponse)(results[0]));
-            return e;
+            return ((GetPatientsResultListResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetPatientsResultList(GetPatientsResultList GetPatientsResultList1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetPatientsResultList", new object[] {
+            return this.BeginInvoke("GetPatientsResultList", new object[] {
                         GetPatientsResultList1}, callback, asyncState);
-            return e;
         }
         
         public GetPatientsResultListResponse EndGetPatientsResultList(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetPatientsResultListResponse e = ((GetPatientsResultListResponse)(results[0]));
-            return e;
+            return ((GetPatientsResultListResponse)(results[0]));
         }
         
         public void GetPatientsResultListAsync(GetPatientsResultList GetPatientsResultList1, object userState) {
@@ -2007,20 +1857,17 @@ namespace Store81 {
         public GetPatientsDocumentListResponse GetPatientsDocumentList([System.Xml.Serialization.XmlElementAttribute("GetPatientsDocumentList", Namespace="http://www.show.scot.nhs.uk/isd/SCIStore/Messages")] GetPatientsDocumentList GetPatientsDocumentList1) {
             object[] results = this.Invoke("GetPatientsDocumentList", new object[] {
                         GetPatientsDocumentList1});
-            GetPatientsDocumentListResponse e = ((GetPatientsDocumentListResponse)(results[0]));
-            return e;
+            return ((GetPatientsDocumentListResponse)(results[0]));
         }
         
         public System.IAsyncResult BeginGetPatientsDocumentList(GetPatientsDocumentList GetPatientsDocumentList1, System.AsyncCallback callback, object asyncState) {
-            System.IAsyncResult e = this.BeginInvoke("GetPatientsDocumentList", new object[] {
+            return this.BeginInvoke("GetPatientsDocumentList", new object[] {
                         GetPatientsDocumentList1}, callback, asyncState);
-            return e;
         }
         
         public GetPatientsDocumentListResponse EndGetPatientsDocumentList(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            GetPatientsDocumentListResponse e = ((GetPatientsDocumentListResponse)(results[0]));
-            return e;
+            return ((GetPatientsDocumentListResponse)(results[0]));
         }
         
         public void GetPatientsDocumentListAsync(GetPatientsDocumentList GetPatientsDocumentList1, object userState) {
