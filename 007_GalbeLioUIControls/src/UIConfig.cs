@@ -1059,7 +1059,7 @@ namespace GalbeLio.UIControls
             }
         }
 
-        public Color ButtonDisabledtextColor
+        public Color ButtonDisabledTextColor
         {
             get
             {

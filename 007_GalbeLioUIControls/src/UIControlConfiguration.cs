@@ -50,17 +50,17 @@ namespace GalbeLio.UIControls
             }
             if (UIConfiguration != null)
             {
-                IApplyUIConfiguration applyText = mi as IApplyUIConfiguration;
-                if (applyText != null)
-                    applyText.ApplyUIConfiguration(UIConfiguration);
+                IApplyUIConfiguration applyCfg = mi as IApplyUIConfiguration;
+                if (applyCfg != null)
+                    applyCfg.ApplyUIConfiguration(UIConfiguration);
             }
             if (mi.DropDownItems != null)
             {
                 foreach (var item in mi.DropDownItems)
                 {
-                    ToolStripMenuItem mito = item as ToolStripMenuItem;
-                    if (mito != null)
-                        SetUpMenuItem(mito);
+                    ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+                    if (menuItem != null)
+                        SetUpMenuItem(menuItem);
                 }
             }
         }
@@ -92,9 +92,9 @@ namespace GalbeLio.UIControls
             // caption.
             if (UIConfiguration != null)
             {
-                IApplyUIConfiguration applyText = control as IApplyUIConfiguration;
-                if (applyText != null)
-                    applyText.ApplyUIConfiguration(UIConfiguration);
+                IApplyUIConfiguration applyCfg = control as IApplyUIConfiguration;
+                if (applyCfg != null)
+                    applyCfg.ApplyUIConfiguration(UIConfiguration);
             }
 
             // A menu strip's entries are items, not child controls, so they are reached through
@@ -106,9 +106,9 @@ namespace GalbeLio.UIControls
                 {
                     foreach (var item in ms.Items)
                     {
-                        ToolStripMenuItem mito = item as ToolStripMenuItem;
-                        if (mito != null)
-                            SetUpMenuItem(mito);
+                        ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+                        if (menuItem != null)
+                            SetUpMenuItem(menuItem);
                     }
                 }
             }

@@ -154,11 +154,11 @@ namespace GalbeLio.UIControls
     {
       if (minTB.Text.Length > 0)
       {
-        int hr;
-        if (int.TryParse(minTB.Text, out hr) && hr > 59)
+        int min;
+        if (int.TryParse(minTB.Text, out min) && min > 59)
         {
-          hr = 59;
-          minTB.Text = hr.ToString();
+          min = 59;
+          minTB.Text = min.ToString();
         }
       }
     }
@@ -167,11 +167,11 @@ namespace GalbeLio.UIControls
     {
       if (secTB.Text.Length > 0)
       {
-        int hr;
-        if (int.TryParse(secTB.Text, out hr) && hr > 59)
+        int sec;
+        if (int.TryParse(secTB.Text, out sec) && sec > 59)
         {
-          hr = 59;
-          secTB.Text = hr.ToString();
+          sec = 59;
+          secTB.Text = sec.ToString();
         }
       }
     }

@@ -33,7 +33,7 @@ namespace GalbeLio.UIControls
         public UIPatientInfo()
         {
             this.Resize += new System.EventHandler(this.UIPatientInfo_Resize);
-            RighTextPercentage = _rightTextPercentage;
+            RightTextPercentage = _rightTextPercentage;
             _textBrush = Brushes.Black;
             _textBackBrush = _backBrush = Brushes.White;
             _borderPen = Pens.Black;
@@ -46,7 +46,7 @@ namespace GalbeLio.UIControls
             set { base.Text = value; Invalidate(); }
         }
 
-        public float RighTextPercentage { get; set; }
+        public float RightTextPercentage { get; set; }
 
         public string RightText
         {
@@ -117,7 +117,7 @@ namespace GalbeLio.UIControls
 
         /// <summary>
         /// Measures both strings and shrinks them to fit w. The right text is capped first at
-        /// RighTextPercentage of w, then the left text gets what remains; returns true only when
+        /// RightTextPercentage of w, then the left text gets what remains; returns true only when
         /// the left text had to be cut.
         /// </summary>
         private bool GetDimensions(string leftText, int w, Graphics gr, out int lWidth, out int rWidth, out float th)
@@ -148,7 +148,7 @@ namespace GalbeLio.UIControls
             {
                 // Example: with w = 300 and 0.30, the right text keeps at most 90 px and the left
                 // at most 210 px.
-                int rmax = (int)(RighTextPercentage * w + 0.5f);
+                int rmax = (int)(RightTextPercentage * w + 0.5f);
                 if (rWidth > rmax)
                 {
                     rWidth = rmax;
