@@ -230,24 +230,23 @@ namespace GalbeLio.UIControls
           rwidth = labelX + _width + 15;
           rheight = 45 + _ht;
 
-          int buttonY = rheight-30-5;
+          int buttonY = rheight-buttonHeight-5;
           int buttonX = rwidth/2;
           
           if (_dynamicButtons)
           {
             int middle = _buttons.Count/2;
-            // With an odd count the middle button straddles the centre. 60 is half of buttonWidth
-            // and must be kept in step with it.
+            // With an odd count the middle button straddles the centre.
             if ((_buttons.Count & 1) != 0)  // odd
             {
               // buttons are nominally 120x30 with 14 pixels spacing, +/- 60 for half, Y value = 35
-              _buttons[middle].Location = new Point(buttonX-60, buttonY );
+              _buttons[middle].Location = new Point(buttonX-buttonWidth/2, buttonY );
               
               // fill in to the left
               int j = 1;
               for (int i = middle-1; i >= 0; i--)
               {
-                _buttons[i].Location = new Point(buttonX-60 - j*(buttonWidth+buttonSpacing), buttonY );
+                _buttons[i].Location = new Point(buttonX-buttonWidth/2 - j*(buttonWidth+buttonSpacing), buttonY );
                 j++;
               }
 
@@ -256,15 +255,14 @@ namespace GalbeLio.UIControls
               for (int i = middle+1; i < _buttons.Count; i++)
               {
                 // Right-hand buttons start one gap past the middle button's right edge.
-                _buttons[i].Location = new Point(buttonX+60+buttonSpacing+j*(buttonWidth+buttonSpacing), buttonY );
+                _buttons[i].Location = new Point(buttonX+buttonWidth/2+buttonSpacing+j*(buttonWidth+buttonSpacing), buttonY );
                 j++;
               }
 
             }
             else
             {
-              // With an even count the centre falls in the middle of a gap. 7 is half of
-              // buttonSpacing, so this literal must change with the constants. When there are no
+              // With an even count the centre falls in the middle of a gap. When there are no
               // buttons, nothing is placed.
               if (_buttons.Count > 0)
               {
@@ -272,7 +270,7 @@ namespace GalbeLio.UIControls
                 int j = 0;
                 for (int i = middle - 1; i >= 0; i--)
                 {
-                  _buttons[i].Location = new Point(buttonX - 7 - buttonWidth - j * (buttonWidth + buttonSpacing), buttonY);
+                  _buttons[i].Location = new Point(buttonX - buttonSpacing/2 - buttonWidth - j * (buttonWidth + buttonSpacing), buttonY);
                   j++;
                 }
 
@@ -280,7 +278,7 @@ namespace GalbeLio.UIControls
                 j = 0;
                 for (int i = middle; i < _buttons.Count; i++)
                 {
-                  _buttons[i].Location = new Point(buttonX + 7 + j * (buttonWidth + buttonSpacing), buttonY);
+                  _buttons[i].Location = new Point(buttonX + buttonSpacing/2 + j * (buttonWidth + buttonSpacing), buttonY);
                   j++;
                 }
               }

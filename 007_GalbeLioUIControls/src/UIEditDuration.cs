@@ -262,7 +262,7 @@ namespace GalbeLio.UIControls
             case '8':
             case '9':
             // Backspace must pass or the user could not delete.
-            case (char)8:       // Backspace
+            case '\b':
                 break;
             default:
                 // Marking the key handled stops it from reaching the text box.

@@ -17,11 +17,11 @@ namespace GalbeLio.UIControls
             // The sorter is created once and reused, so its settings survive CancelSorting and
             // later column clicks.
             _sorter = new ListViewSorter(0);
-            this.ListViewItemSorter = (System.Collections.IComparer)_sorter;
+            this.ListViewItemSorter = _sorter;
 
             this.SmallImageList = UIImages.UIImageList;
 
-            this.ColumnClick += new ColumnClickEventHandler(mColumnClick);
+            this.ColumnClick += new ColumnClickEventHandler(HandleColumnClick);
             _resortCallback = null;
         }
 
@@ -84,11 +84,11 @@ namespace GalbeLio.UIControls
             this.ListViewItemSorter = null;
         }
 
-        private void mColumnClick(Object sender, ColumnClickEventArgs e)
+        private void HandleColumnClick(Object sender, ColumnClickEventArgs e)
         {
             // The sorter is reassigned here because CancelSorting may have cleared
             // ListViewItemSorter. A click turns sorting back on.
-            this.ListViewItemSorter = (System.Collections.IComparer)_sorter;
+            this.ListViewItemSorter = _sorter;
             _sorter.HandleColumnClickEvent(this, e.Column);
             if (_resortCallback != null)
             {
