@@ -76,21 +76,21 @@ namespace GalbeLio.USBTransferUtility
         }
         private static bool IsAlreadyRunning(string mutexName)
         {
-            bool result;
+            bool createdNew;
             // The Global prefix makes the name visible across sessions, so a second user session
             // also sees the running copy.
-            _mutex = new Mutex(true, string.Format(@"Global\{0}", mutexName), out result);
+            _mutex = new Mutex(true, string.Format(@"Global\{0}", mutexName), out createdNew);
             // Ownership is released right away, but the Mutex object stays referenced in a static
             // field, so the name exists while this process runs.
-            if (result)
+            if (createdNew)
                 _mutex.ReleaseMutex();
-            return !result;
+            return !createdNew;
         }
     }
 
     static class Program
     {
-        private static Form1 _f1;
+        private static Form1 _mainForm;
         
         /// <summary>
         /// The main entry point for the application.
@@ -127,27 +127,27 @@ namespace GalbeLio.USBTransferUtility
             }
 
 
-            _f1 = new Form1();
-            _f1.Initialize();
+            _mainForm = new Form1();
+            _mainForm.Initialize();
 
-            Application.Run(_f1);
+            Application.Run(_mainForm);
         }
 
         static void HandleUncaughtException(object sender, UnhandledExceptionEventArgs args)
         {
             // Exceptions raised before the form exists are not logged here.
-            if (_f1 != null)
+            if (_mainForm != null)
             {
-                _f1.LogUnhandledException((Exception)args.ExceptionObject);
+                _mainForm.LogUnhandledException((Exception)args.ExceptionObject);
             }
         }
 
 
         static void UIThreadException(object sender, ThreadExceptionEventArgs t)
         {
-            if (_f1 != null)
+            if (_mainForm != null)
             {
-                _f1.LogUnhandledException(t.Exception);
+                _mainForm.LogUnhandledException(t.Exception);
             }
         }
     }

@@ -76,7 +76,7 @@ namespace DriveEvents
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
 
-            Thread reader = new Thread(() => HandOn(program.GetField("_f1", BindingFlags.Static | BindingFlags.NonPublic)));
+            Thread reader = new Thread(() => HandOn(program.GetField("_mainForm", BindingFlags.Static | BindingFlags.NonPublic)));
             reader.IsBackground = true;
             reader.Start();
             ui.Join();
