@@ -32,14 +32,14 @@ namespace GalbeLio.USBTransferUtility
         /// </summary>
         private static void PurgeLogFile(string fileName, object manager)
         {
-            ILogger m = (ILogger)manager;
+            ILogger logger = (ILogger)manager;
             try
             {
                 File.Delete(fileName);
             }
             catch (Exception exc)
             {
-                m.DisplayTaggedErrorMessage(LogCategory.Exception, "LogTools", "PurgeLogFile", "ErrorRemovingOldLogFiles", fileName, exc);
+                logger.DisplayTaggedErrorMessage(LogCategory.Exception, "LogTools", "PurgeLogFile", "ErrorRemovingOldLogFiles", fileName, exc);
 
             }
         }

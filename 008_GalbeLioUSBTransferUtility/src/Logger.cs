@@ -138,7 +138,7 @@ namespace GalbeLio.USBTransferUtility
         /// </summary>
         private void AddMessageToLogFile(bool displayedInStatusBar, bool storeInDiskLog, LogEntryType type, LogCategory category, string module, string location, string message, string details, Exception exception)
         {
-            string smsg = category.ToString();
+            string categoryName = category.ToString();
 
             StringBuilder sb = new StringBuilder();
             sb.Append(module);
@@ -148,16 +148,16 @@ namespace GalbeLio.USBTransferUtility
                     sb.Append(" ");
                 sb.Append(location);
             }
-            string smod = sb.ToString();
+            string moduleLocation = sb.ToString();
 
             if (_logEntries != null)
-                _logEntries.AddEntry(new LogEntry(type, message, details, smsg, smod, exception));
+                _logEntries.AddEntry(new LogEntry(type, message, details, categoryName, moduleLocation, exception));
 
             if (storeInDiskLog)
             {
                 // Disk-write failures come back through HandleExceptionWritingToLog rather than as
                 // exceptions from this call.
-                _eventLog.Log(type, smsg, smod, message, details, exception, HandleExceptionWritingToLog);
+                _eventLog.Log(type, categoryName, moduleLocation, message, details, exception, HandleExceptionWritingToLog);
 
                 // Receives the raw module and location separately, not the joined string written
                 // to the event log.

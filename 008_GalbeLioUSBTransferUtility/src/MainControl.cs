@@ -20,7 +20,7 @@ namespace GalbeLio.USBTransferUtility
         public Logger EventLogger { get; set; }
 
         private StringManager _stringMgr = null;       // Handles language strings and translations
-        private UITextStrings _setText = null;            // UI strings
+        private UITextStrings _uiTextStrings = null;      // UI strings
         private string _programNameAndVersion = null;
         public string ProgramNameAndVersion { get { return _programNameAndVersion; } }
         private bool _initialized;
@@ -65,9 +65,9 @@ namespace GalbeLio.USBTransferUtility
         public PribezaDeviceType DriveConnected(string drive)
         {
             // Non-Pribeza volumes return without touching the current drive or the UI.
-            PribezaDeviceType mdt = GetPribezaDevice(drive);
-            if (mdt == PribezaDeviceType.NotPribeza)
-                return mdt;
+            PribezaDeviceType deviceType = GetPribezaDevice(drive);
+            if (deviceType == PribezaDeviceType.NotPribeza)
+                return deviceType;
 
             CartFiles cf = new CartFiles();
             // The drive is recorded before scanning, so a scan failure still leaves it current and
@@ -92,7 +92,7 @@ namespace GalbeLio.USBTransferUtility
                     drive, ex);
             }
 
-            return mdt;
+            return deviceType;
         }
 
         /// <summary>
@@ -105,11 +105,11 @@ namespace GalbeLio.USBTransferUtility
                 string startupPath = Application.StartupPath;
 
                 _stringMgr = new StringManager(startupPath, "en");
-                _setText = new UITextStrings(_stringMgr);
+                _uiTextStrings = new UITextStrings(_stringMgr);
                 var version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
                 version = version.Substring(0, version.LastIndexOf('.'));
-                _programNameAndVersion = _setText.GetString("ApplicationTitle") + " " + version;
-                LoadUIConfig(_setText);
+                _programNameAndVersion = _uiTextStrings.GetString("ApplicationTitle") + " " + version;
+                LoadUIConfig(_uiTextStrings);
 
                 // Set up event logging
                 bool deleteOldFiles = false;
@@ -132,7 +132,7 @@ namespace GalbeLio.USBTransferUtility
                 // From here on, logger messages go to the status label. Until _initialized is set,
                 // errors also pop up a message box.
                 _logger.SetDisplayTextDelegate(DisplayLoggerMessage);
-                _logger.SetGetStringDelegate(_setText.GetString);
+                _logger.SetGetStringDelegate(_uiTextStrings.GetString);
 
                 if (deleteOldFiles)
                 {
@@ -183,11 +183,11 @@ namespace GalbeLio.USBTransferUtility
             mainMenuStrip.Items.Add(file);
 
             UIMenuItem mnu;   
-            Configuration cmo = new Configuration();
-            cmo.GetConfiguration();
+            Configuration config = new Configuration();
+            config.GetConfiguration();
             // The Settings item is built only when the configuration is not EliLink. SettingsClick
             // checks again because the configuration can change after the menus are built.
-            if (!cmo.IsEliLink)
+            if (!config.IsEliLink)
             {
                 mnu = new UIMenuItem("MenuItemSettings");
                 mnu.Click += new EventHandler(SettingsClick);
@@ -211,19 +211,19 @@ namespace GalbeLio.USBTransferUtility
 
         private void SettingsClick(object sender, EventArgs e)
         {
-            Configuration cmo = new Configuration();
+            Configuration config = new Configuration();
 
-            cmo.GetConfiguration();
-            if (cmo.IsEliLink)
+            config.GetConfiguration();
+            if (config.IsEliLink)
                 return;
 
-            using (ConfigurationForm frm = new ConfigurationForm((Control)this))
+            using (ConfigurationForm frm = new ConfigurationForm(this))
             {
-                frm.PopulateControls(cmo);
+                frm.PopulateControls(config);
                 if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {
-                    cmo = frm.GetConfiguration();
-                    cmo.SaveToXml();
+                    config = frm.GetConfiguration();
+                    config.SaveToXml();
                 }
             }
         }
@@ -278,21 +278,21 @@ namespace GalbeLio.USBTransferUtility
                 // The delete-after-transmit choice is read from the connected drive, not from the
                 // application configuration.
                 bool deleteAfterXmit = CartConfig.GetDeleteAfterXmit(_currentDrive);
-                Configuration cmo = new Configuration();
+                Configuration config = new Configuration();
 
                 // Configuration is re-read on every sync. If it cannot be loaded, or a non-EliLink
                 // setup lacks a host or port, the user must complete the settings. Cancelling
                 // aborts the sync.
-                if (!cmo.GetConfiguration() || (!cmo.IsEliLink && (cmo.HostAddr.Length < 1 || cmo.PortNumber < 1)))
+                if (!config.GetConfiguration() || (!config.IsEliLink && (config.HostAddr.Length < 1 || config.PortNumber < 1)))
                 {
-                    using (ConfigurationForm frm = new ConfigurationForm((Control)this))
+                    using (ConfigurationForm frm = new ConfigurationForm(this))
                     {
                         // What was read, or the defaults, is shown for the user to complete.
-                        frm.PopulateControls(cmo);
+                        frm.PopulateControls(config);
                         if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                         {
-                            cmo = frm.GetConfiguration();
-                            cmo.SaveToXml();
+                            config = frm.GetConfiguration();
+                            config.SaveToXml();
                         }
                         else
                             return;
@@ -301,7 +301,7 @@ namespace GalbeLio.USBTransferUtility
 
                 // EliLink configurations skip the host/port check but cannot send unless network
                 // communication is enabled.
-                if (cmo.IsEliLink && !cmo.EliLinkNetworkEnabled)
+                if (config.IsEliLink && !config.EliLinkNetworkEnabled)
                 {
                     MessageBox.Show(GetString("EliLinkNetCommNotEnabled"));
                     return;
@@ -309,7 +309,7 @@ namespace GalbeLio.USBTransferUtility
 
                 // The button is disabled only after a successful send. On failure it stays enabled
                 // so the user can retry.
-                if(SyncFiles.Send(_currentDrive, cmo.EncryptionPassword, cmo.HostAddr, cmo.PortNumber, deleteAfterXmit, this, this,
+                if(SyncFiles.Send(_currentDrive, config.EncryptionPassword, config.HostAddr, config.PortNumber, deleteAfterXmit, this, this,
                     _logger, GetStringInterface))
                 {
                     syncBtn.Enabled = false;

@@ -31,52 +31,49 @@ namespace GalbeLio.USBTransferUtility
 			int fileno = 0;
 			if (cnt > 0)
 			{
-				TcpClient aClient = null;
+				TcpClient client = null;
 				try
 				{
 					showMsg.DisplayMessage(
 						"connecting\r\n");
-					Byte[] aBuff = new Byte[16];
-					Byte[] bBuff = new Byte[16];
+					Byte[] packet = new Byte[16];
+					Byte[] reply = new Byte[16];
 
-					aClient = new TcpClient();
-					aClient.Connect(ipAddr, port);
-					Stream stream = aClient.GetStream();
+					client = new TcpClient();
+					client.Connect(ipAddr, port);
+					Stream stream = client.GetStream();
 
 					showMsg.DisplayMessage(
 						"connected\r\n");
 
-					aBuff[0] = 73;  //Print the letter I for debugging purposes
-					aBuff[2] = 0;
-					aBuff[4] = 1;  // Major Version byte
-					aBuff[5] = 0;  // Minor Version byte
-					aBuff[6] = 1;  // Change Version byte
+					packet[0] = 73;  //Print the letter I for debugging purposes
+					packet[2] = 0;
+					packet[4] = 1;  // Major Version byte
+					packet[5] = 0;  // Minor Version byte
+					packet[6] = 1;  // Change Version byte
 
-					aBuff[7] = 67;  //This is the C type. Sent when the machine gets a version response from someone trying to communicate
-					aBuff[8] = 8;  //Host type 8. Host Type 3 is the ECG non-rack mounted. 	
+					packet[7] = 67;  //This is the C type. Sent when the machine gets a version response from someone trying to communicate
+					packet[8] = 8;  //Host type 8. Host Type 3 is the ECG non-rack mounted. 	
 
 					// Fixed identification bytes of the opening packet; the server must recognise
 					// them.
-					aBuff[9] = 0x65;
-					aBuff[10] = 0x6c;
-					aBuff[11] = 0x32;
-					aBuff[12] = 0x35;
-					aBuff[13] = 0x30;
-					aBuff[15] = 241;
-					stream.Write(aBuff, 0, aBuff.Length);
+					packet[9] = 0x65;
+					packet[10] = 0x6c;
+					packet[11] = 0x32;
+					packet[12] = 0x35;
+					packet[13] = 0x30;
+					packet[15] = 241;
+					stream.Write(packet, 0, packet.Length);
 
-					stream.Read(bBuff, 0, bBuff.Length);
-
-					// Read but never used afterwards.
-					Byte nextPacket = bBuff[15];
+					stream.Read(reply, 0, reply.Length);
 
 					// The server must echo the 'I' (73) marker, otherwise the transfer is
 					// abandoned before any file is sent.
-					if (bBuff[0] != 73)
+					if (reply[0] != 73)
 					{
 						showMsg.DisplayMessage(
 							"Invalid first response from server");
-						aClient.Close();
+						client.Close();
 						return false;
 					}
 
@@ -172,17 +169,17 @@ namespace GalbeLio.USBTransferUtility
 					}
 
 					// Closing packet is all zeros except the 'D' (68) marker.
-					for (int i = 0; i < aBuff.Length; i++)
-						aBuff[i] = 0;
-					aBuff[0] = 68;
-					stream.Write(aBuff, 0, aBuff.Length);
-					aClient.Close();
+					for (int i = 0; i < packet.Length; i++)
+						packet[i] = 0;
+					packet[0] = 68;
+					stream.Write(packet, 0, packet.Length);
+					client.Close();
 				}
 				catch (Exception ex)
 				{
 					logger.DisplayTaggedErrorMessage(LogCategory.Warning, "NetworkError", ex);
-					if (aClient != null)
-						aClient.Close();
+					if (client != null)
+						client.Close();
 				}
 
 				// Reached even after a connection failure, so the summary reports the partial
